@@ -1,0 +1,15 @@
+using System;
+
+namespace DalsaBex.DML
+{
+    public static class PitStop
+    {
+        public static string Version;
+        public static DateTime Date;
+        public static string Company;
+    }
+    /// <summary>
+    /// The explicit numbers fix each state's integer value.
+    /// </summary>
+    public enum States { INCOMPATIBLE = 0, RESET = 1, PROGRAM = 2, CLEAR = 3, RUNNING = 4, STOPPED = 5, NONE = 6 };
+}

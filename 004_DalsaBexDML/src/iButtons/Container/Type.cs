@@ -1,0 +1,13 @@
+using System;
+
+namespace DalsaBex.DML.iButtons.Container
+{
+    /// <summary>
+    /// The constant values equal the numbers in their names.
+    /// </summary>
+    public static class Type
+    {
+        public const int _21 = 21;
+        public const int _41 = 41;
+    }
+}
