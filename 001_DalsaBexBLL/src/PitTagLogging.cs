@@ -27,7 +27,7 @@ namespace DalsaBex.BLL
 
         private static void PitTagReceived(PitTagEventArgs pittag)
         {
-            Logger logger = LogManager.GetLogger("pitTagLogger");
+            NLog.Logger logger = LogManager.GetLogger("pitTagLogger");
             // Tag IDs are logged as uppercase hexadecimal, e.g. 255 becomes FF.
             logger.Info(pittag.ID.ToString("X"));
         }

@@ -18,7 +18,7 @@ namespace DalsaBex.BLL
     public static class Service
     {
         private static ILoggerDongle dongle;
-        private static ILoggerDongle WeeRFID = new PitStop();
+        private static ILoggerDongle WeeRFID = new DAL.PitStop();
         private static ILoggerDongle iButton = new iButtonAdapter();
 
         private static Progress progress = new Progress("BLL"); 
@@ -169,7 +169,7 @@ namespace DalsaBex.BLL
             bool printJson = true;
             mutexLock();
             List<Logger> ids = new List<Logger>();
-            bool res = dongle.Broadcast(ref ids);
+            bool res = dongle.Broadcast(out ids);
             if (!res)
             {
                 mutexUnlock();
@@ -359,14 +359,14 @@ namespace DalsaBex.BLL
                 {
                     var tagMem = new Logger(lastTagDwnld.Id, lastTagDwnld.Model);
                     if (!JSONLOGGER.load(ref tagMem)) return false;
-                    new Export(ref tagMem, Tools.Options, path, tagMem.Model + "-" + tagMem.Id.ToString("X8"), extension, seperator, Tools.Options.DateFormat, tagMem.ExportRAWdata);
+                    new DAL.Export(ref tagMem, Tools.Options, path, tagMem.Model + "-" + tagMem.Id.ToString("X8"), extension, seperator, Tools.Options.DateFormat, tagMem.ExportRAWdata);
                 }
                 foreach (long id in ids)
                 {
                     indexTagTodo++;
                     Logger tag = new Logger(id);
                     if(!getFromList(ref tag)) { reslist.Add(false); continue; }
-                    new Export(ref tag, Tools.Options, path, tag.Model + "-" + tag.Id.ToString("X8"), extension , seperator, Tools.Options.DateFormat, tag.ExportRAWdata);
+                    new DAL.Export(ref tag, Tools.Options, path, tag.Model + "-" + tag.Id.ToString("X8"), extension , seperator, Tools.Options.DateFormat, tag.ExportRAWdata);
                     reslist.Add(true);
                 }
                 

@@ -1,7 +1,5 @@
 using System;
 using DalsaBex.DML;
-using DalsaBex.DAL.PitStop;
-using DalsaBex.iButton.DAL;
 using System.IO;
 using System.Xml.Serialization;
 using DalsaBex.User;
@@ -134,7 +132,7 @@ namespace DalsaBex.BLL
             Options options_ = new Options();
             try
             {
-                options_ = DalsaBex.DAL.XML.ReadFromXmlFile<DalsaBex.User.Options>(System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData), "DalsaBex Wapp\\UserPreferences.xml"));
+                options_ = DalsaBex.DAL.XML.ReadFromXmlFile<DalsaBex.User.Options>(System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData), "DalsaBex Wapp", "UserPreferences.xml"));
 
             }
             catch
@@ -205,13 +203,13 @@ namespace DalsaBex.BLL
                         }
                     }
 
-                    File.Delete(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "DalsaBex Wapp\\RealTime.txt"));
+                    File.Delete(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "DalsaBex Wapp", "RealTime.txt"));
 
                     
                 }
 
                 if (veruserror)
-                    File.Delete(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "DalsaBex Wapp\\UserPreferences.xml"));
+                    File.Delete(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "DalsaBex Wapp", "UserPreferences.xml"));
 
                 
 

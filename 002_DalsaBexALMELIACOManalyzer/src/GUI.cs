@@ -183,7 +183,7 @@ namespace DalsaBex.ALMELIA.COManalyzer
 
             // Opens the log file in Notepad. The path is resolved under the current user's roaming
             // application data folder.
-            string path = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), @"DalsaBex Wapp\COMRFID.txt");
+            string path = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "DalsaBex Wapp", "COMRFID.txt");
 
             System.Diagnostics.Process.Start("notepad.exe",path);
             

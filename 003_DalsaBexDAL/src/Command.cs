@@ -5,7 +5,7 @@ using DalsaBex.DML;
 using DalsaBex.ALMELIA.COManalyzer;
 using System.Threading;
 using System.Diagnostics;
-using DalsaBex.DML.Protocols.PitStop;
+using static DalsaBex.DML.Protocols.PitStop;
 
 namespace DalsaBex.DAL
 {
@@ -127,7 +127,7 @@ namespace DalsaBex.DAL
 
         public void HeartBeat()
         {
-            SendProcess(new String(Protocol.Box('H', null)), false, 5);
+            SendProcess(new String(Protocol.Box('H')), false, 5);
         }
         private void HeartBeat_handler(object sender, EventArgs e)
         {
@@ -136,7 +136,7 @@ namespace DalsaBex.DAL
 
         public void Info()
         {
-            SendProcess(new String(Protocol.Box('I', null)), false, 5);
+            SendProcess(new String(Protocol.Box('I')), false, 5);
         }
         private void Info_handler(object sender, EventArgs e)
         {
@@ -145,7 +145,7 @@ namespace DalsaBex.DAL
 
         public void BroadcastPitTag()
         {
-            SendProcess(new String(Protocol.Box('P', null)), false, 5);
+            SendProcess(new String(Protocol.Box('P')), false, 5);
         }
         private void PitTag_handler(object sender, EventArgs e)
         {

@@ -308,7 +308,7 @@ namespace DalsaBex.DML
         }
 
         /// <summary>
-        /// NONE shows as empty text, and any state without a case here shows as "Incompatible".
+        /// NONE shows as empty text, and INCOMPATIBLE shows as "Incompatible".
         /// </summary>
         public override string ToString()
         {
@@ -320,6 +320,12 @@ namespace DalsaBex.DML
                 case States.STOPPED: return "Stopped";
                 case States.RESET: return "Reset";
                 case States.NONE: return "";
+                case States.SAMPLING: return "Sampling";
+                case States.CONFIGURED: return "Configured";
+                case States.READY: return "Ready";
+                case States.NEW: return "New";
+                case States.UNKNOWN: return "Unknown";
+                case States.IN_PROGRESS: return "In progress";
                 default: break;
             }
 

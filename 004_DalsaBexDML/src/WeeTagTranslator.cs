@@ -16,8 +16,8 @@ namespace DalsaBex.DML
         static public String MULTI_CMD_TOKEN = "|";
 
         /// <summary>
-        /// The boolean tells whether the command carries a parameter; lifecycle commands carry
-        /// none, settings such as samplerate do.
+        /// The boolean tells whether the command is a setting the tag stores in its pages, such as
+        /// samplerate; lifecycle, download and real-time commands are not stored.
         /// </summary>
         static public DML.Protocols.Commands NEW = new DML.Protocols.Commands("new", false);
         static public DML.Protocols.Commands START = new DML.Protocols.Commands("start", false);

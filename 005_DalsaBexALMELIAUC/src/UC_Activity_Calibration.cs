@@ -1,5 +1,6 @@
 using DalsaBex.DML;
 using DalsaBex.DML.Activities;
+using Calibration = DalsaBex.DML.Activities.Calibration;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;

@@ -40,7 +40,7 @@ namespace DalsaBex.ALMELIA.UC {
             this.label1 = new System.Windows.Forms.Label();
             this.lbTimeInactive = new System.Windows.Forms.Label();
             this.lbRange = new System.Windows.Forms.Label();
-            this.tbThreshold = new TrackBar.Dotnetrix.Controls.TrackBar();
+            this.tbThreshold = new System.Windows.Forms.TrackBar();
             this.lbThresholdValue = new System.Windows.Forms.Label();
             this.uC_DateTimePicker = new DalsaBex.ALMELIA.UC.UC_DateTimePicker();
             this.gbCurrentStatus.SuspendLayout();
@@ -333,7 +333,7 @@ namespace DalsaBex.ALMELIA.UC {
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Label lbTimeInactive;
         private System.Windows.Forms.Label lbRange;
-        private TrackBar.Dotnetrix.Controls.TrackBar tbThreshold;
+        private System.Windows.Forms.TrackBar tbThreshold;
         private System.Windows.Forms.Label lbThresholdValue;
     }
 }

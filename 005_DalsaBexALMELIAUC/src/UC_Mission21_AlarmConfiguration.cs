@@ -1,12 +1,9 @@
 using System;
 using System.Windows.Forms;
-using DalsaBex.Math;
 using System.IO.Ports;
 using DalsaBex.DML;
 using DalsaBex.BLL;
 using System.Resources;
-using DalsaBex.Comm;
-using DalsaBex.ALMELIA.UserControls;
 using DalsaBex.ALMELIA.UC;
 
 namespace DalsaBex.ALMELIA.UC

@@ -1,15 +1,11 @@
 using System;
 using System.Windows.Forms;
-using DalsaBex.Math;
 using System.IO.Ports;
 using DalsaBex.DML;
 using DalsaBex.BLL;
 using System.Resources;
-using DalsaBex.Comm;
-using DalsaBex.ALMELIA.UserControls;
 using DalsaBex.ALMELIA.UC;
 using System.Drawing;
-using DalsaBex.GosleeParams;
 
 namespace DalsaBex.ALMELIA.UC
 {

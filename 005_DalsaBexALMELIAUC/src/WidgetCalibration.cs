@@ -319,7 +319,7 @@ namespace DalsaBex.ALMELIA.UC
             // becomes 0x800A1F080000002A. An entry wider than 8 hex digits carries into that upper
             // part, and ulong addition wraps without an error.
             PITTAG_ID += 0x800A1F0800000000;
-            PITTAG_CRC = PitStop.CalculateCRC(PITTAG_ID);
+            PITTAG_CRC = DML.Protocols.PitStop.CalculateCRC(PITTAG_ID);
 
             // This sets shared WeeTagTranslator parameters as a side effect, so every read of
             // Parameters with the PitTag box checked overwrites them.

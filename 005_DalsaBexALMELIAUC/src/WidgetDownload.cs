@@ -2,7 +2,7 @@ using System;
 using System.Threading;
 using System.Windows.Forms;
 
-using DalsaBex.BLL.Tools;
+using static DalsaBex.BLL.Tools;
 
 namespace DalsaBex.ALMELIA.UC
 {

@@ -9,9 +9,7 @@ using System.Timers;
 using DalsaBex.DML;
 using DalsaBex.DML.Protocols;
 using DalsaBex.BLL;
-using DalsaBex.PUB;
 using System.IO.Ports;
-using DalsaBex.ALMELIA.Event_arg_Class;
 using System.Xml.Serialization;
 
 #endregion

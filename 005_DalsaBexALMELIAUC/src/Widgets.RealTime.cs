@@ -4,10 +4,8 @@ using DalsaBex.DML;
 using DalsaBex.BLL;
 using System.IO;
 using System.Diagnostics;
-using DalsaBex.DML.Recipes;
 using DalsaBex.ALMELIA.COManalyzer;
-using DalsaBex.BLL.Tools;
-using DalsaBex.DML.Sequences;
+using static DalsaBex.BLL.Tools;
 
 namespace DalsaBex.ALMELIA.UC
 {
@@ -143,7 +141,7 @@ namespace DalsaBex.ALMELIA.UC
         {
             // Process.Start opens the file with its associated program and throws if the file is
             // missing or has no association.
-            string fileName = Path.Combine(AppDataPath.AppData, "RealTime.txt");
+            string fileName = Path.Combine(DML.AppDataPath.AppData, "RealTime.txt");
             Process.Start(fileName);
         }
         private void btPlay_Click(object sender, EventArgs e)

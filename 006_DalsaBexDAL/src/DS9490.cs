@@ -2,16 +2,12 @@ using System;
 using System.Collections.Generic;
 using com.dalsemi.onewire.adapter;
 using com.dalsemi.onewire.container;
-using com.dalsemi.onewire.exceptions;
 using com.dalsemi.onewire;
-using com.dalsemi.onewire.application.ontree;
-using com.dalsemi.onewire.application.tag;
 using DalsaBex.DML;
 using DalsaBex.DML.iButtons;
 using System.Collections;
 
 using System.Diagnostics;
-using com.dalsemi.onewire.utils;
 
 namespace DalsaBex.DAL
 {
@@ -516,7 +512,7 @@ namespace DalsaBex.DAL
             }
             // Starting on a temperature alarm requires both alarm and enableT.
             therm41.setStartUponTemperatureAlarmEnable(alarm & enableT);
-            therm41.startNewMission(sampleRate, startDelay, rollover, true, new bool[]{enableT,enableH});
+            therm41.startNewMission(sampleRate, startDelay / 60, rollover, true, new bool[]{enableT,enableH});
             return true;
         }
         /// <summary>

@@ -1,6 +1,3 @@
-using com.dalsemi.onewire.container;
-using Options;
-
 namespace DalsaBex.DAL
 {
     /// <summary>

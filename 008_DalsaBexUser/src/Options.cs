@@ -37,11 +37,11 @@ namespace DalsaBex.User
     void defaultValues()
     {
       English = true;
-      Temperature = DML.Measures.Options.eTemperature.degC;
-      Pressure = DML.Measures.Options.ePressure.psi;
-      Accelerometer = DML.Measures.Options.eAccelerometer.ms2;
-      Speed = DML.Measures.Options.eSpeed.ms;
-      Light = DML.Measures.Options.eLight.lum;
+      Temperature = DML.Measures.Options.eTemperature.Celcius;
+      Pressure = DML.Measures.Options.ePressure.Psi;
+      Accelerometer = DML.Measures.Options.eAccelerometer.MeterS2;
+      Speed = DML.Measures.Options.eSpeed.MeterS;
+      Light = DML.Measures.Options.eLight.Lumen;
       AutoMission = false;
       DefaultPath = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Desktop);
       // Uses a two-digit year and a 12-hour clock. The tt designator is what tells a morning 02:07
@@ -192,27 +192,27 @@ namespace DalsaBex.User
     /// <summary>
     /// The unit flags follow the same pattern: true selects the unit, and false is ignored.
     /// </summary>
-    public bool Celcius { get => Temperature == DML.Measures.Options.eTemperature.degC; set { if (value) Temperature = DML.Measures.Options.eTemperature.degC; } }
-    public bool Farenheit { get => Temperature == DML.Measures.Options.eTemperature.degF; set { if (value) Temperature = DML.Measures.Options.eTemperature.degF; } }
-    public bool Kelvin { get => Temperature == DML.Measures.Options.eTemperature.K; set { if (value) Temperature = DML.Measures.Options.eTemperature.K; } }
+    public bool Celcius { get => Temperature == DML.Measures.Options.eTemperature.Celcius; set { if (value) Temperature = DML.Measures.Options.eTemperature.Celcius; } }
+    public bool Farenheit { get => Temperature == DML.Measures.Options.eTemperature.Farenheit; set { if (value) Temperature = DML.Measures.Options.eTemperature.Farenheit; } }
+    public bool Kelvin { get => Temperature == DML.Measures.Options.eTemperature.Kelvin; set { if (value) Temperature = DML.Measures.Options.eTemperature.Kelvin; } }
 
-    public bool Psi { get => Pressure == DML.Measures.Options.ePressure.psi; set { if (value) Pressure = DML.Measures.Options.ePressure.psi; } }
+    public bool Psi { get => Pressure == DML.Measures.Options.ePressure.Psi; set { if (value) Pressure = DML.Measures.Options.ePressure.Psi; } }
     public bool kPa { get => Pressure == DML.Measures.Options.ePressure.kPa; set { if (value) Pressure = DML.Measures.Options.ePressure.kPa; } }
     public bool Bar { get => Pressure == DML.Measures.Options.ePressure.Bar; set { if (value) Pressure = DML.Measures.Options.ePressure.Bar; } }
 
-    public bool MeterS2 { get => Accelerometer == DML.Measures.Options.eAccelerometer.ms2; set { if (value) Accelerometer = DML.Measures.Options.eAccelerometer.ms2; } }
-    public bool FeetS2 { get => Accelerometer == DML.Measures.Options.eAccelerometer.fts2; set { if (value) Accelerometer = DML.Measures.Options.eAccelerometer.fts2; } }
-    public bool G { get => Accelerometer == DML.Measures.Options.eAccelerometer.g; set { if (value) Accelerometer = DML.Measures.Options.eAccelerometer.g; } }
+    public bool MeterS2 { get => Accelerometer == DML.Measures.Options.eAccelerometer.MeterS2; set { if (value) Accelerometer = DML.Measures.Options.eAccelerometer.MeterS2; } }
+    public bool FeetS2 { get => Accelerometer == DML.Measures.Options.eAccelerometer.FeetS2; set { if (value) Accelerometer = DML.Measures.Options.eAccelerometer.FeetS2; } }
+    public bool G { get => Accelerometer == DML.Measures.Options.eAccelerometer.G; set { if (value) Accelerometer = DML.Measures.Options.eAccelerometer.G; } }
     public bool Gal { get => Accelerometer == DML.Measures.Options.eAccelerometer.Gal; set { if (value) Accelerometer = DML.Measures.Options.eAccelerometer.Gal; } }
 
-    public bool MeterS { get => Speed == DML.Measures.Options.eSpeed.ms; set { if (value) Speed = DML.Measures.Options.eSpeed.ms; } }
-    public bool FeetS { get => Speed == DML.Measures.Options.eSpeed.fts; set { if (value) Speed = DML.Measures.Options.eSpeed.fts; } }
-    public bool KmH { get => Speed == DML.Measures.Options.eSpeed.kmh; set { if (value) Speed = DML.Measures.Options.eSpeed.kmh; } }
-    public bool MpH { get => Speed == DML.Measures.Options.eSpeed.mph; set { if (value) Speed = DML.Measures.Options.eSpeed.mph; } }
+    public bool MeterS { get => Speed == DML.Measures.Options.eSpeed.MeterS; set { if (value) Speed = DML.Measures.Options.eSpeed.MeterS; } }
+    public bool FeetS { get => Speed == DML.Measures.Options.eSpeed.FeetS; set { if (value) Speed = DML.Measures.Options.eSpeed.FeetS; } }
+    public bool KmH { get => Speed == DML.Measures.Options.eSpeed.KmH; set { if (value) Speed = DML.Measures.Options.eSpeed.KmH; } }
+    public bool MpH { get => Speed == DML.Measures.Options.eSpeed.MpH; set { if (value) Speed = DML.Measures.Options.eSpeed.MpH; } }
 
-    public bool Lumen { get => Light == DML.Measures.Options.eLight.lum; set { if (value) Light = DML.Measures.Options.eLight.lum; } }
-    public bool Umol { get => Light == DML.Measures.Options.eLight.umol; set { if (value) Light = DML.Measures.Options.eLight.umol; } }
-    public bool Counts { get => Light == DML.Measures.Options.eLight.counts; set { if (value) Light = DML.Measures.Options.eLight.counts; } }
+    public bool Lumen { get => Light == DML.Measures.Options.eLight.Lumen; set { if (value) Light = DML.Measures.Options.eLight.Lumen; } }
+    public bool Umol { get => Light == DML.Measures.Options.eLight.Umol; set { if (value) Light = DML.Measures.Options.eLight.Umol; } }
+    public bool Counts { get => Light == DML.Measures.Options.eLight.ADC; set { if (value) Light = DML.Measures.Options.eLight.ADC; } }
     
     public string DefaultPath { get => defaultPath; set => defaultPath = value; }
     public string DateFormat { get => dateFormat; set => dateFormat = value; }

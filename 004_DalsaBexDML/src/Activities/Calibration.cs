@@ -93,7 +93,7 @@ namespace DalsaBex.DML.Activities
             }
         }
 
-        public DalsaBex.DML.Activities.Parameter Range
+        public DalsaBex.DML.Parameter Range
         {
             get
             {
@@ -105,7 +105,7 @@ namespace DalsaBex.DML.Activities
             }
         }
 
-        public DalsaBex.DML.Activities.Parameter Frequence
+        public DalsaBex.DML.Parameter Frequence
         {
             get
             {

@@ -10,9 +10,9 @@ namespace DalsaBex.DML.Activities
         uint timeInactive;
         bool temperature;
         float threshold;
-        DalsaBex.DML.Activities.Parameter frequence;
-        DalsaBex.DML.Activities.Parameter range;
-        DalsaBex.DML.Activities.Parameter operation;
+        DalsaBex.DML.Parameter frequence;
+        DalsaBex.DML.Parameter range;
+        DalsaBex.DML.Parameter operation;
 
         /// <summary>
         /// Setting Parameters needs at least this many boxed fields, one for each entry the getter
@@ -95,7 +95,7 @@ namespace DalsaBex.DML.Activities
             }
         }
 
-        public DalsaBex.DML.Activities.Parameter Frequence
+        public DalsaBex.DML.Parameter Frequence
         {
             get
             {
@@ -131,7 +131,7 @@ namespace DalsaBex.DML.Activities
             }
         }
 
-        public DalsaBex.DML.Activities.Parameter Range
+        public DalsaBex.DML.Parameter Range
         {
             get
             {
@@ -143,7 +143,7 @@ namespace DalsaBex.DML.Activities
             }
         }
 
-        public DalsaBex.DML.Activities.Parameter Operation
+        public DalsaBex.DML.Parameter Operation
         {
             get
             {

@@ -75,6 +75,11 @@ namespace DalsaBex.DML.Measures
             }
         }
 
+        public override void setMeasure(Options options)
+        {
+            setMeasure(options.Speed);
+        }
+
         /// <summary>
         /// The raw count goes through Calibration first, then Conversion. The calibrated value is
         /// scaled by 10000 and truncated to int, so only four decimals survive. Values above about

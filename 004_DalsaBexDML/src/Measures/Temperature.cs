@@ -67,6 +67,11 @@ namespace DalsaBex.DML.Measures
             }
         }
 
+        public override void setMeasure(Options options)
+        {
+            setMeasure(options.Temperature);
+        }
+
         /// <summary>
         /// The raw count goes through Calibration first, then Conversion. The calibrated value is
         /// scaled by 10000 and truncated to int, so only four decimals survive. The result is in

@@ -9,10 +9,11 @@ using System.Windows.Forms.VisualStyles;
 
 using DalsaBex.User;
 using DalsaBex.DAL;
-using DalsaBex.DAL.iButton;
+using static DalsaBex.DAL.iButton;
 
 using DalsaBex.ALMELIA;
 using DalsaBex.ALMELIA.Preferences;
+using View = DalsaBex.ALMELIA.View;
 
 namespace DalsaBex {
     /// <summary>

@@ -38,7 +38,8 @@ namespace DalsaBex.BLL
         {
             WeeTagRFID,
             iButton,
-            sensorRod
+            sensorRod,
+            Vos_Awp
         }
 
         private List<Image> fondEcran = new List<Image>();
