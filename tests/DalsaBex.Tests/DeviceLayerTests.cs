@@ -58,3 +58,22 @@ namespace DalsaBex.Tests
         }
     }
 }
+
+namespace DalsaBex.Tests
+{
+    public class iButtonAdapterTests
+    {
+        [Fact]
+        public void AdapterIsFoundAndListsBothiButtons()
+        {
+            iButtonAdapter adapter = new iButtonAdapter();
+            Assert.True(adapter.DongleFind());
+
+            List<DML.Logger> ids;
+            Assert.True(adapter.Broadcast(out ids));
+
+            Assert.Equal(new[] { 21, 41 }, ids.Cast<DML.iButton>().Select(b => b.Container).OrderBy(c => c));
+            Assert.Contains(ids, b => b.Model.Contains("21"));
+        }
+    }
+}

@@ -132,14 +132,19 @@ namespace DalsaBex {
         /// </summary>
         private void buttonWeeTagRFID_Click(object sender, EventArgs e) {
             if (this.buttonWeeTagRFID_enable) {
+                bool viewOpen = false;
                 try {
                     PitStop WeeTag = new PitStop();
-                    // The writer window opens only if Connect returns true. The launcher is closed
-                    // either way, right after the thread is started.
-                    if (WeeTag.Connect()) new Thread(new ThreadStart(() => new View(GUI_MODE.Writer_Mode).ShowDialog())).Start();
+                    // The writer window opens only if Connect returns true.
+                    if (WeeTag.Connect()) {
+                        new Thread(new ThreadStart(() => new View(GUI_MODE.Writer_Mode).ShowDialog())).Start();
+                        viewOpen = true;
+                    }
                 } catch { } finally {
-                    //Close Launcher
-                    buttonClose.PerformClick();
+                    // Close Launcher. Once the window is open the launcher is only hidden: exiting the
+                    // application would end the window's message loop too, and the window's close
+                    // button ends the process.
+                    if (viewOpen) this.Hide(); else buttonClose.PerformClick();
                 }
             }
         }

@@ -115,7 +115,12 @@ namespace DalsaBex.BLL
                 {
                     wc.DownloadDataCompleted += DownloadDataCompleted;
                     var stopWatch = Stopwatch.StartNew();
+                    // Started without the window's synchronization context: the wait below blocks
+                    // that thread, and a download that went back to it would never complete.
+                    SynchronizationContext context = SynchronizationContext.Current;
+                    SynchronizationContext.SetSynchronizationContext(null);
                     wc.DownloadDataAsync(new Uri(imageURL));
+                    SynchronizationContext.SetSynchronizationContext(context);
 
                     while (wc.IsBusy)
                     {
