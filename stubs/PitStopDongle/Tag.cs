@@ -178,14 +178,15 @@ namespace PitStopDongle
             {
                 case 'A': answers.Add(Status()); break;
                 case 'T': answers.Add("T" + realtime); break;
-                case 'M': answers.Add(string.Format("M~{0:X}~{1:X}~{2:X}~{3:X}~0", FlashPages, MeasureCount() / 256, State == 'S' ? StopStamp : 0, LaunchStamp)); break;
+                // A stopped tag has written its RAM page to flash: its last flash page may be partial.
+                case 'M': answers.Add(string.Format("M~{0:X}~{1:X}~{2:X}~{3:X}~0", FlashPages, (MeasureCount() + (State == 'S' ? 255 : 0)) / 256, State == 'S' ? StopStamp : 0, LaunchStamp)); break;
                 case 'P': answers.AddRange(UserPage('P', ParameterPage, page)); break;
                 case 'C': answers.AddRange(UserPage('C', CalibrationPage, page)); break;
                 case 'F':
                 case 'R':
                     ushort[] all = Samples(downloadRows);
                     int first = kind == 'F' ? page * 256 : all.Length / 256 * 256;
-                    var samples = Enumerable.Range(first, 256).Select(i => i < all.Length && (kind == 'R' || i < all.Length / 256 * 256) ? all[i] : (ushort)0xFFFF).ToArray();
+                    var samples = Enumerable.Range(first, 256).Select(i => i < all.Length && (kind == 'R' || State == 'S' || i < all.Length / 256 * 256) ? all[i] : (ushort)0xFFFF).ToArray();
                     for (int part = 0; part < 32; part++)
                         answers.Add((kind == 'F' ? string.Format("F{0:X4}", (page << 5 | part) & 0xFFFF) : string.Format("R{0:X2}", part)) + Groups(samples, part * 8));
                     break;
