@@ -1,6 +1,13 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
+using System.Drawing;
 using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using System.Windows.Forms;
 using DalsaBex.BLL;
 using DalsaBex.DAL;
 using DalsaBex.DML;
@@ -91,6 +98,65 @@ namespace DalsaBex.Tests
             Tools.VerifyVersionChange();
             Assert.True(File.Exists(cached));
             Assert.True(File.Exists(preferences));
+        }
+        [Fact]
+        public void SavedPreferencesAreWhatTheNextLoadGives()
+        {
+            Tools.Options.Kelvin = true;
+            Tools.Options.DateFormat = "dd-MM-yyyy HH:mm:ss";
+            Assert.True(Tools.SaveOptions());
+            Tools.Options.Celcius = true;
+            Assert.True(Tools.DoesUserHasChangedOptions());
+
+            Tools.LoadOptions();
+
+            Assert.True(Tools.Options.Kelvin);
+            Assert.Equal("dd-MM-yyyy HH:mm:ss", Tools.Options.DateFormat);
+            Assert.False(Tools.DoesUserHasChangedOptions());
+        }
+
+        [Fact]
+        public void CalibrationReferencesSavedAreLoadedBack()
+        {
+            ListView table = new ListView();
+            table.Items.Add(new ListViewItem(new[] { "1", "Temperature", "20.5", "31/01/2024", "14:25:00" }));
+            table.Items.Add(new ListViewItem(new[] { "2", "Temperature", "25", "31/01/2024", "15:25:00" }));
+            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".json");
+
+            CalibSETUP.Save(file, table.Items);
+            ListViewItem[] loaded = CalibSETUP.Load(file);
+
+            Assert.Equal(table.Items.Cast<ListViewItem>().Select(i => string.Join("|", i.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(c => c.Text))),
+                loaded.Select(i => string.Join("|", i.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(c => c.Text))));
+        }
+
+        [Fact]
+        public void BannersListedInThePublicityFileAreFetchedBesideTheBuiltInOnes()
+        {
+            TcpListener free = new TcpListener(IPAddress.Loopback, 0);
+            free.Start();
+            int port = ((IPEndPoint)free.LocalEndpoint).Port;
+            free.Stop();
+            string banners = Path.Combine(DongleFixture.Root, "stubs", "AdServer");
+            using (Process server = Process.Start(new ProcessStartInfo("python3", "-m http.server " + port + " --bind 127.0.0.1 --directory \"" + banners + "\"") { UseShellExecute = false }))
+            {
+                try
+                {
+                    Thread.Sleep(1500);
+                    Directory.CreateDirectory(AppDataPath.JSON);
+                    File.WriteAllText(Path.Combine(AppDataPath.JSON, "Publicity.json"), "{ \"General\": [ \"http://127.0.0.1:" + port + "/banner-1.png\" ] }");
+
+                    Publicity publicity = new Publicity(Publicity.TargetAdvertising.WeeTagRFID);
+
+                    List<Image> shown = Enumerable.Range(0, 200).Select(i => publicity.ChangePicture()).ToList();
+                    Assert.Contains(shown, image => image.Width == 431);
+                    Assert.Contains(shown, image => image.Width != 431);
+                }
+                finally
+                {
+                    server.Kill();
+                }
+            }
         }
     }
 }
