@@ -111,7 +111,7 @@ namespace DalsaBex.DAL
                 while (WaitForWork()) ;
                 ids.Add(currentLogger);
             }
-            if (saved_pittag_ids.Count == 1)
+            else if (saved_pittag_ids.Count == 1)
             {
                 ids.Add(currentLogger);
             }
@@ -720,9 +720,9 @@ namespace DalsaBex.DAL
             switch (type)
             {
                 case 'A':
+                    AcknowledgeReception(ref currentLogger, rfidcmd);
                     if (currentCMD == DML.Protocols.PitStop.eCMD.cmd && Cmd.evANSWER != null && Cmd.ReceiveProcess())
                     { Cmd.evANSWER(); }
-                    AcknowledgeReception(ref currentLogger, rfidcmd);
                     break;
                 case 'F':
                     if (currentCMD == DML.Protocols.PitStop.eCMD.pageData && Cmd.evANSWER != null && Cmd.ReceiveProcess())
@@ -761,9 +761,9 @@ namespace DalsaBex.DAL
                     }
                     break;
                 case 'M':
+                    GetMissionReception(ref currentLogger, rfidcmd);
                     if (currentCMD == DML.Protocols.PitStop.eCMD.missionResult && Cmd.evANSWER != null && Cmd.ReceiveProcess())
                     { Cmd.evANSWER(); }
-                    GetMissionReception(ref currentLogger, rfidcmd);
                     break;
                 case 'P':
                     if (currentCMD == DML.Protocols.PitStop.eCMD.pageUserMP && Cmd.evANSWER != null && Cmd.ReceiveProcess())
