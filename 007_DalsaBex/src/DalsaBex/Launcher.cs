@@ -132,19 +132,15 @@ namespace DalsaBex {
         /// </summary>
         private void buttonWeeTagRFID_Click(object sender, EventArgs e) {
             if (this.buttonWeeTagRFID_enable) {
-                bool viewOpen = false;
                 try {
                     PitStop WeeTag = new PitStop();
-                    // The writer window opens only if Connect returns true.
-                    if (WeeTag.Connect()) {
-                        new Thread(new ThreadStart(() => new View(GUI_MODE.Writer_Mode).ShowDialog())).Start();
-                        viewOpen = true;
-                    }
+                    // The writer window opens only if Connect returns true, on this thread: the
+                    // window's background work reports to the first window thread, so it must
+                    // keep running. The launcher is closed either way, once the window closes.
+                    if (WeeTag.Connect()) openGUI(new View(GUI_MODE.Writer_Mode));
                 } catch { } finally {
-                    // Close Launcher. Once the window is open the launcher is only hidden: exiting the
-                    // application would end the window's message loop too, and the window's close
-                    // button ends the process.
-                    if (viewOpen) this.Hide(); else buttonClose.PerformClick();
+                    //Close Launcher
+                    buttonClose.PerformClick();
                 }
             }
         }
