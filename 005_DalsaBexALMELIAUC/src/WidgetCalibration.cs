@@ -535,7 +535,7 @@ namespace DalsaBex.ALMELIA.UC
                     bool wait = true;
                     this.Invoke(new MethodInvoker(delegate
                     {
-                        model = cbModel.SelectedItem.ToString();
+                        model = cbModel.Text;
                         wait = false;
                     }));
                     while (wait)
