@@ -1064,10 +1064,10 @@ namespace DalsaBex.ALMELIA
 
         private void btID_Click(object sender, EventArgs e)
         {
-            // Process.Start on a .txt path opens it with the application associated with that file
-            // type.
+            // Opened in Notepad, as the COM analyzer opens its log: a document path alone needs the
+            // desktop's file associations, which Mono's Process.Start does not reach.
             string path = System.IO.Path.Combine(DalsaBex.DML.AppDataPath.AppData, "PitTags.txt");   
-            System.Diagnostics.Process.Start(path);
+            System.Diagnostics.Process.Start("notepad.exe", path);
         }
 
         private void btConsole_Click(object sender, EventArgs e)
@@ -1078,7 +1078,7 @@ namespace DalsaBex.ALMELIA
         private void btCOM_Click(object sender, EventArgs e)
         {
             string path = System.IO.Path.Combine(DalsaBex.DML.AppDataPath.AppData, "COMRFID.txt");            
-            System.Diagnostics.Process.Start(path);
+            System.Diagnostics.Process.Start("notepad.exe", path);
         }
 
         private void pbRealTime_Click(object sender, EventArgs e)
