@@ -370,7 +370,7 @@ namespace DalsaBex.ALMELIA.COManalyzer
             // 
             // tbRX
             // 
-            this.tbRX.BackColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.tbRX.BackColor = System.Drawing.Color.Black;
             this.tbRX.ForeColor = System.Drawing.Color.White;
             this.tbRX.Location = new System.Drawing.Point(12, 23);
             this.tbRX.Multiline = true;
@@ -381,7 +381,7 @@ namespace DalsaBex.ALMELIA.COManalyzer
             // 
             // tbTX
             // 
-            this.tbTX.BackColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.tbTX.BackColor = System.Drawing.Color.Black;
             this.tbTX.ForeColor = System.Drawing.Color.White;
             this.tbTX.Location = new System.Drawing.Point(12, 383);
             this.tbTX.Multiline = true;
@@ -477,7 +477,7 @@ namespace DalsaBex.ALMELIA.COManalyzer
             // 
             // tbLoggerParam
             // 
-            this.tbLoggerParam.BackColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.tbLoggerParam.BackColor = System.Drawing.Color.Black;
             this.tbLoggerParam.ForeColor = System.Drawing.Color.White;
             this.tbLoggerParam.Location = new System.Drawing.Point(495, 23);
             this.tbLoggerParam.Multiline = true;
