@@ -158,5 +158,25 @@ namespace DalsaBex.Tests
                 }
             }
         }
+
+        [Fact]
+        public void ABannerClickOpensTheShopPageOnTheDesktop()
+        {
+            string log = Path.GetTempFileName();
+            string path = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("DESKTOP_LOG", log);
+            Environment.SetEnvironmentVariable("PATH", Path.Combine(DongleFixture.Root, "stubs", "desktop") + ":" + path);
+            try
+            {
+                new Publicity(Publicity.TargetAdvertising.WeeTagRFID).GotoWebsite();
+
+                for (int i = 0; i < 50 && File.ReadAllText(log) == ""; i++) Thread.Sleep(100);
+                Assert.Equal("explorer.exe http://www.shop.example/shop/", File.ReadAllText(log).Trim());
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PATH", path);
+            }
+        }
     }
 }

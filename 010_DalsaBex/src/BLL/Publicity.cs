@@ -204,9 +204,8 @@ namespace DalsaBex.BLL
         {
             try 
             {
-                // Starting a process with the address opens it in the default browser; failures
-                // are ignored.
-                Process.Start(this.publicityHyperLink);
+                // Explorer opens the address in the default browser; failures are ignored.
+                Process.Start("explorer.exe", this.publicityHyperLink);
             }
             catch 
             {
