@@ -87,9 +87,11 @@ namespace DalsaBex {
         /// </summary>
         private void buttonOption_Click(object sender, EventArgs e) {
             try {
-                // The dialog runs on its own thread so the launcher stays responsive. The finally
-                // block runs as soon as the thread starts, not when the dialog closes.
-                new Thread(new ThreadStart(() => new ALMELIA.Preferences.GUI().ShowDialog())).Start();
+                // Shown modeless on this thread, as the RFID window shows it, so the launcher
+                // stays responsive. A dialog would disable the launcher, and under Mono one closed
+                // by hiding, as this one is, never enables it again. The finally block runs as
+                // soon as the window shows, not when it closes.
+                new ALMELIA.Preferences.GUI().Show();
             } catch { } finally {
                 //Refresh Device Choice
                 showLauncher();
