@@ -245,8 +245,9 @@ namespace DalsaBex.DAL
 
         public void ClearQueue()
         {
-            // Clears only the driver's input buffer. A partly parsed message in msg is kept.
-            if (Instance != null && Instance.SerialPort.IsOpen)
+            // Clears only the driver's input buffer. A partly parsed message in msg is kept. A port
+            // that Disconnect has set to null is a closed port.
+            if (Instance != null && Instance.SerialPort?.IsOpen == true)
                 Instance.SerialPort.DiscardInBuffer();
         }
 

@@ -125,7 +125,11 @@ namespace DalsaBex.Tests
         [Fact]
         public void J01_LauncherFindsTheDongleAndItsRfidTileOpensTheRfidMode()
         {
-            Assert.True(new DAL.PitStop().DongleFind());
+            // The launcher's worker probes again and again. An answer can be analysed after the
+            // probe has closed the port, as the last one is here; in the program, an exception
+            // there ends the program.
+            for (int i = 0; i < 30; i++) Assert.True(new DAL.PitStop().DongleFind());
+            new DAL.PitStop().AnalyzeMessage(new MessageEventArgs("#H|RFID"));
             Assert.True(new DAL.PitStop().Connect());
 
             // The window, as the tile opens it, selects the RFID dongle in Service (Service is
