@@ -1,6 +1,6 @@
 // Stand-in for the USB-serial "PitStop" RFID dongle and the tags in its field. It speaks the
-// dongle's side of the wire protocol (shared/protocol.md) on its standard input and output; the
-// start script puts it behind a pseudo-terminal. Usage:
+// dongle's side of the wire protocol on its standard input and output; the start script puts it
+// behind a pseudo-terminal. Usage:
 //   mono PitStopDongle.exe [--dir DIR] MODEL[=HEXID]...
 // DIR/field holds the index of the tag in the field, or "none"; the program writes DIR/tags.txt
 // and DIR/samples-<index>.txt so that tests and people can see what the tags hold.

@@ -110,16 +110,16 @@ namespace PitStopDongle
             }
         }
 
-        /// <summary>
-        /// Runs every token of one W command, then gives the answer bodies (type letter and body,
-        /// without checksum): one A, M or T answer, or the 32 parts of a page; none for "empty".
-        /// </summary>
         /// <summary>The A answer: model code, state letter, init stamp and measure count.</summary>
         public string Status()
         {
             return string.Format("A~{0}~{1}~{2:X}~{3:X}", Model, State, InitStamp, MeasureCount());
         }
 
+        /// <summary>
+        /// Runs every token of one W command, then gives the answer bodies (type letter and body,
+        /// without checksum): one A, M or T answer, or the 32 parts of a page; none for "empty".
+        /// </summary>
         public List<string> Handle(string text)
         {
             var tokens = text.Split('~').Where(t => t != "").ToList();
