@@ -148,7 +148,8 @@ namespace DalsaBex.Tests
 
                     Publicity publicity = new Publicity(Publicity.TargetAdvertising.WeeTagRFID);
 
-                    List<Image> shown = Enumerable.Range(0, 200).Select(i => publicity.ChangePicture()).ToList();
+                    // The downloaded banner is added on a pool thread, just after Publicity is built.
+                    List<Image> shown = Enumerable.Range(0, 200).Select(i => { Thread.Sleep(10); return publicity.ChangePicture(); }).ToList();
                     Assert.Contains(shown, image => image.Width == 431);
                     Assert.Contains(shown, image => image.Width != 431);
                 }
