@@ -246,9 +246,14 @@ namespace DalsaBex.DAL
         public void ClearQueue()
         {
             // Clears only the driver's input buffer. A partly parsed message in msg is kept. A port
-            // that Disconnect has set to null is a closed port.
-            if (Instance != null && Instance.SerialPort?.IsOpen == true)
-                Instance.SerialPort.DiscardInBuffer();
+            // that Disconnect has set to null, or closes meanwhile, clears nothing.
+            SafeSerialPort port = Instance?.SerialPort;
+            try
+            {
+                if (port?.IsOpen == true)
+                    port.DiscardInBuffer();
+            }
+            catch { };
         }
 
     }

@@ -125,12 +125,24 @@ namespace DalsaBex.Tests
         [Fact]
         public void J01_LauncherFindsTheDongleAndItsRfidTileOpensTheRfidMode()
         {
-            // The launcher's worker probes again and again. An answer can be analysed after the
-            // probe has closed the port, as the last one is here; in the program, an exception
-            // there ends the program.
-            for (int i = 0; i < 30; i++) Assert.True(new DAL.PitStop().DongleFind());
-            new DAL.PitStop().AnalyzeMessage(new MessageEventArgs("#H|RFID"));
-            Assert.True(new DAL.PitStop().Connect());
+            // The launcher's worker probes again and again, and each answer is analysed on its own
+            // thread while the probe closes the port; in the program, an exception there ends the
+            // program.
+            DAL.PitStop pitStop = new DAL.PitStop();
+            ManualResetEvent probed = new ManualResetEvent(false);
+            Exception thrown = null;
+            Thread analyzer = new Thread(() =>
+            {
+                try { while (!probed.WaitOne(0)) pitStop.AnalyzeMessage(new MessageEventArgs("#H|RFID")); }
+                catch (Exception e) { thrown = e; }
+            });
+            analyzer.Start();
+            for (int i = 0; i < 3000 && thrown == null; i++) { Assert.True(pitStop.Connect()); pitStop.Disconnect(); }
+            probed.Set();
+            analyzer.Join();
+            Assert.Null(thrown);
+            Assert.True(pitStop.DongleFind());
+            Assert.True(pitStop.Connect());
 
             // The window, as the tile opens it, selects the RFID dongle in Service (Service is
             // first used here, so that its dongle is the last one built, as in the program).
