@@ -137,9 +137,15 @@ namespace DalsaBex.Tests
                 catch (Exception e) { thrown = e; }
             });
             analyzer.Start();
-            for (int i = 0; i < 3000 && thrown == null; i++) { Assert.True(pitStop.Connect()); pitStop.Disconnect(); }
-            probed.Set();
-            analyzer.Join();
+            try
+            {
+                for (int i = 0; i < 3000 && thrown == null; i++) { Assert.True(pitStop.Connect()); pitStop.Disconnect(); }
+            }
+            finally
+            {
+                probed.Set();
+                analyzer.Join();
+            }
             Assert.Null(thrown);
             Assert.True(pitStop.DongleFind());
             Assert.True(pitStop.Connect());
