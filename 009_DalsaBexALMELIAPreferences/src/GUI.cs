@@ -471,11 +471,17 @@ namespace DalsaBex.ALMELIA.Preferences
             BLL.Tools.Options.AutoMission = (!BLL.Tools.Options.AutoMission);
             this.refreshGUI();
         }
+        /// <summary>
+        /// The unlock password is kept only as its salted PBKDF2 hash (10000 iterations).
+        /// </summary>
+        private static readonly byte[] unlockSalt = Convert.FromBase64String("PdVhyDxwKWC4pAwqjP57og==");
+        private const string unlockHash = "1lQARDbcFvqUbER4ZYFnF5ozBvA=";
+
         private void pbUnlock_Click(object sender, EventArgs e)
         {
             // A mismatch clears the box for a new attempt. A match sets Unlock, and the refresh
             // then swaps pnLock for pnUnlock. Unlock is never set back to false here.
-            if (tbPassword.Text.Equals("rtur")) BLL.Tools.Options.Unlock = true;
+            if (Convert.ToBase64String(new System.Security.Cryptography.Rfc2898DeriveBytes(tbPassword.Text, unlockSalt, 10000).GetBytes(20)) == unlockHash) BLL.Tools.Options.Unlock = true;
             else tbPassword.Text = "";
             this.refreshGUI();
         }
