@@ -176,17 +176,15 @@ namespace DalsaBex.BLL
                                 MessageBox.Show("[ERROR] : Index out of bounce");
                                 return false;
                             }
-                            // One index is added per matching measure, so callibIndex lines up
-                            // with callibMeasure only when each row matches exactly one measure
-                            // name.
+                            // One index is added per matching measure, in the order the loop
+                            // below reads them back.
                             callibIndex.Add(index);
                         }
                     }
                 }
 
-                // The window runs from index-15 to index, so an index of 15 would already fit;
-                // this check demands at least 16.
-                if (callibIndex.Any(i => i < 16))
+                // The window runs from index-15 to index, so it needs an index of at least 15.
+                if (callibIndex.Any(i => i < 15))
                 {
                     MessageBox.Show("[ERROR] : Index too close to beginning of mission (can't get 16 datas for mean)");
                     return false;
@@ -195,6 +193,7 @@ namespace DalsaBex.BLL
                 List<double> result = new List<double>();
                 List<double> stddev = new List<double>();
                 List<double> gap = new List<double>();
+                int k = 0;
 
                 for (int i = 0; i < callibMeasure.Count; i++)
                 {
@@ -209,14 +208,15 @@ namespace DalsaBex.BLL
                             double std = 0;
                             double power = 0;
 
-                            // Each statistic reads the same 16 samples ending at the calibration
-                            // index, e.g. indexes 45 to 60 for index 60.
-                            min = m.RawData.GetRange(callibIndex[i] - 15, 16).Select(x => x.Value).Min();
-                            max = m.RawData.GetRange(callibIndex[i] - 15, 16).Select(x => x.Value).Max();
-                            average = m.RawData.GetRange(callibIndex[i] - 15, 16).Select(x => x.Value).Average();
-                            power = m.RawData.GetRange(callibIndex[i] - 15, 16).Select(x => x.Value).Sum(s => Math.Pow(average - s, 2));
+                            // Each statistic reads the same 16 samples ending at this match's
+                            // calibration index, e.g. indexes 45 to 60 for index 60.
+                            int index = callibIndex[k++];
+                            min = m.RawData.GetRange(index - 15, 16).Select(x => x.Value).Min();
+                            max = m.RawData.GetRange(index - 15, 16).Select(x => x.Value).Max();
+                            average = m.RawData.GetRange(index - 15, 16).Select(x => x.Value).Average();
+                            power = m.RawData.GetRange(index - 15, 16).Select(x => x.Value).Sum(s => Math.Pow(average - s, 2));
                             // Sample standard deviation, dividing by 16 - 1 = 15.
-                            std = Math.Sqrt(power / (m.RawData.GetRange(callibIndex[i] - 15, 16).Count - 1));
+                            std = Math.Sqrt(power / (m.RawData.GetRange(index - 15, 16).Count - 1));
                             double gapm = max - min;
 
                             result.Add(average);

@@ -358,7 +358,7 @@ namespace DalsaBex.BLL
                 if (ids.Count == 0)
                 {
                     var tagMem = new Logger(lastTagDwnld.Id, lastTagDwnld.Model);
-                    if (!JSONLOGGER.load(ref tagMem)) return false;
+                    if (!JSONLOGGER.load(ref tagMem)) { mutexUnlock(); return false; }
                     new DAL.Export(ref tagMem, Tools.Options, path, tagMem.Model + "-" + tagMem.Id.ToString("X8"), extension, seperator, Tools.Options.DateFormat, tagMem.ExportRAWdata);
                 }
                 foreach (long id in ids)
@@ -375,6 +375,8 @@ namespace DalsaBex.BLL
                 if (extension == ".txt" && evTagExportTXT != null) evTagExportTXT();
 
                 progress.Clear();
+                nbrTagsTodo = 0;
+                indexTagTodo = 0;
             }
             catch (Exception e)
             {
@@ -620,11 +622,12 @@ namespace DalsaBex.BLL
         }
 
         /// <summary>
-        /// Requires a previous download; resets its progress, clears its measures and deletes its
-        /// stored JSON copy.
+        /// Requires a previous download; resets the progress of the listed tag, clears its
+        /// measures and deletes its stored JSON copy.
         /// </summary>
         public static void ClearDownload()
         {
+            getFromList(ref lastTagDwnld);
             lastTagDwnld.DownloadProgress.Downloaded = false;
             lastTagDwnld.DownloadProgress.PageIndex = 0;
 

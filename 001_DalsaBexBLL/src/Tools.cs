@@ -156,6 +156,9 @@ namespace DalsaBex.BLL
 
             try
             {
+                // The files below are deleted and written in this folder, which a first start
+                // has yet to make.
+                Directory.CreateDirectory(appDataPath);
                 bool verwapperror = false, veruserror = false;
                 AppDataVersion newVersion = new AppDataVersion(Options.Version, Options.Revision);
                 

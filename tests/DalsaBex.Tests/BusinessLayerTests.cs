@@ -98,6 +98,14 @@ namespace DalsaBex.Tests
             Tools.VerifyVersionChange();
             Assert.True(File.Exists(cached));
             Assert.True(File.Exists(preferences));
+
+            // A first start, with no application data folder yet, records the version too.
+            string home = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+            ProcessStartInfo first = new ProcessStartInfo("csharp", "-r:\"" + typeof(Tools).Assembly.Location + "\" -e \"DalsaBex.BLL.Tools.VerifyVersionChange();\"") { UseShellExecute = false };
+            first.EnvironmentVariables["XDG_CONFIG_HOME"] = home;
+            using (Process process = Process.Start(first))
+                process.WaitForExit();
+            Assert.True(File.Exists(Path.Combine(home, "DalsaBex Wapp", "versionrevision.xml")));
         }
         [Fact]
         public void SavedPreferencesAreWhatTheNextLoadGives()

@@ -219,6 +219,15 @@ namespace DalsaBex.Tests
             string[] lines = File.ReadAllLines(Path.Combine(folder, "WeePit-" + weePit.ToString("X8") + ".txt"));
             int header = Array.FindIndex(lines, l => l.StartsWith("Date\t"));
             Assert.Equal(dongle.Samples(0).Select(s => s.ToString()), lines.Skip(header + 1).Select(l => l.Split('\t')[2]));
+
+            // With no tag selected the last download is exported from its stored copy; when that
+            // copy is gone the export fails and leaves the service to the next operation.
+            Logger stored = Cached(weePit);
+            JSONLOGGER.delete(stored);
+            Assert.False(Service.Export(new List<long>(), folder, ".txt", "\t"));
+            JSONLOGGER.save(stored);
+            System.Threading.Tasks.Task<bool> next = System.Threading.Tasks.Task.Run(() => Service.Export(new List<long> { weePit }, folder, ".txt", "\t"));
+            Assert.True(next.Wait(5000) && next.Result);
         }
 
         [Fact]
