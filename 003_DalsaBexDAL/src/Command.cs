@@ -235,9 +235,6 @@ namespace DalsaBex.DAL
         private void SendProcess(string msg, bool weetagInteraction, int repeat)
         {
 
-            // This is reset on the caller's thread before the worker starts, so an answer left
-            // over from the previous send cannot end the new one early.
-            goodAnswer = false;
             GUI.Instance.WriteLine("Je crée un thread Send! : " + msg);
             // Sending and waiting run on a background thread, so callers return at once. The
             // outcome arrives later through evSendProcessResult.
@@ -248,6 +245,9 @@ namespace DalsaBex.DAL
                 // wait until the running one finishes.
                 lock (sendlock)
                 {
+                    // Reset once the running send has finished, so neither loses its answer to the
+                    // other, and an answer left over from it cannot end this one early.
+                    goodAnswer = false;
                     doSend = true;
                     flagSendProcess = true;
                     do
@@ -282,15 +282,14 @@ namespace DalsaBex.DAL
                             //esperar a que termine la recepción
                         } while (pitStopAck && weetagInteraction != goodAnswer && (DateTime.Now - CommTimeStamp).TotalMilliseconds < (msg.Length * 15 + 200 + 160));
 
-                        // With weetagInteraction false, goodAnswer stays false, so one pass
-                        // through the outer loop is enough. With it true, a missing answer
-                        // triggers a resend.
-                        if (weetagInteraction != goodAnswer) doSend = true;
+                        // A missing acknowledgement, or a missing answer when one is expected,
+                        // triggers a resend. With weetagInteraction false, goodAnswer stays false.
+                        if (!pitStopAck || weetagInteraction != goodAnswer) doSend = true;
                         // repeat counts attempts. A starting value of 0 or less still allows
                         // exactly one attempt.
-                        if (weetagInteraction != goodAnswer) repeat--;
+                        if (!pitStopAck || weetagInteraction != goodAnswer) repeat--;
 
-                    } while (weetagInteraction != goodAnswer && repeat > 0);
+                    } while ((!pitStopAck || weetagInteraction != goodAnswer) && repeat > 0);
 
 
 
@@ -372,9 +371,9 @@ namespace DalsaBex.DAL
                 }
                 catch
                 {
-                    // If the hex does not parse, checksum stays 0. The result then depends only on
-                    // whether the computed value also happens to be 0.
+                    // A checksum that is not hex rejects the frame.
                     weeTagAnswer = false;
+                    return false;
                 }
 
 

@@ -57,7 +57,7 @@ namespace DalsaBex.DAL
                     serialPort.Open();
                 }
 
-                msg.Clear();
+                lock (msg) msg.Clear();
                 DateTime till_time = DateTime.Now;
                 // Resend the handshake every 50 ms until seven characters arrive, which is the
                 // length of "#H|RFID", or the time limit passes. RX fills msg meanwhile.
@@ -71,10 +71,12 @@ namespace DalsaBex.DAL
                 // The port is closed after the probe whatever the outcome, so a successful Search
                 // leaves nothing open and Connect must be called before Send.
                 Disconnect();
-                return new string(msg.ToArray()) == "#H|RFID";
+                lock (msg) return new string(msg.ToArray()) == "#H|RFID";
             }
             catch
             {
+                // A port that opened but failed the handshake is released before it is dropped.
+                serialPort?.Dispose();
                 serialPort = null;
                 return false;
             }
@@ -114,7 +116,7 @@ namespace DalsaBex.DAL
 
         public bool Disconnect()
         {
-            serialPort.Dispose();
+            serialPort?.Dispose();
             serialPort = null;
             return true;
         }
@@ -159,14 +161,15 @@ namespace DalsaBex.DAL
                 // The '\n' ends a message but is never added to msg, and msg is not cleared here.
                 // The next '#' is what starts a new buffer.
                 case '\n':
-                    // Copy the text now, because the receive thread keeps changing msg while the
-                    // analyzer thread runs.
+                    // Copy the text and its state now, because the receive thread keeps changing
+                    // msg and goodMsg while the analyzer thread runs.
                     var strMSg = (new string(msg.ToArray()));
+                    var good = goodMsg;
 
                     var analyzeAsync = new Thread((t) =>
                         {
                             ALMELIA.COManalyzer.GUI.Instance.RX(strMSg);
-                            if(ehNewMail != null && goodMsg)
+                            if(ehNewMail != null && good)
                                 ehNewMail(new MessageEventArgs(strMSg));
                         }) {
                             IsBackground = true,
@@ -218,7 +221,7 @@ namespace DalsaBex.DAL
                 do
                 {
                     char c = (char)Instance.SerialPort.ReadChar();
-                    RX_analyzeChar(c);
+                    lock (msg) RX_analyzeChar(c);
                 }
                 while
                     (
@@ -227,7 +230,9 @@ namespace DalsaBex.DAL
                     Instance.SerialPort.BytesToRead > 0
                     );
             }
-            catch (System.TimeoutException exc)//BD is busy. Nothing to read
+            // BD is busy and there is nothing to read, or Disconnect closed and dropped the port
+            // while it was being read.
+            catch (Exception exc)
             {
                 Console.WriteLine("Serial Port : " + exc.Message);
             }           

@@ -620,8 +620,8 @@ namespace DalsaBex.DAL
             progress.TripleDot = false;
             progress.TotalSteps = cmds.Length + 2;
 
-            // This throws if no logger has been detected yet, because currentLogger is then null.
-            bool currentLoggerAlreadyHere = logger.Id == currentLogger.Id;
+            // False while no logger has been detected yet, when currentLogger is null.
+            bool currentLoggerAlreadyHere = currentLogger != null && logger.Id == currentLogger.Id;
 
             foreach (string cmd in cmds)
             {
@@ -688,7 +688,7 @@ namespace DalsaBex.DAL
             progress.Name = "RealTime";
             progress.TripleDot = true;
 
-            currentLogger = (logger.Id == currentLogger.Id) ? logger : currentLogger;
+            currentLogger = (currentLogger != null && logger.Id == currentLogger.Id) ? logger : currentLogger;
 
             foreach (string cmd in cmds)
             {
