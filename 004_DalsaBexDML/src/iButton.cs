@@ -30,11 +30,12 @@ namespace DalsaBex.DML
         }
 
         /// <summary>
-        /// The base copy does not carry Container, so a copied iButton starts with Container 0.
+        /// The base copy does not carry Container, so it is copied here.
         /// </summary>
         public iButton(iButton weetag) : base(weetag)
         {
             init();
+            container = weetag.Container;
         }
 
         public int Container
