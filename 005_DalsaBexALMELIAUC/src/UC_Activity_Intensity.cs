@@ -70,8 +70,8 @@ namespace DalsaBex.ALMELIA.UC
 
         private void btTest_Click(object sender, EventArgs e)
         {
-            // Sends the activity as last set by the controls; start time and threshold are not
-            // refreshed here.
+            // Sends the activity as last set by the controls; the start time is not refreshed
+            // here.
             if (this.ehTest != null)
                 this.ehTest(new ActivityEventArgs(this.activity));
         }
@@ -87,8 +87,7 @@ namespace DalsaBex.ALMELIA.UC
         {
             this.activity.StartMission = this.uC_DateTimePicker.Date;
             // Threshold in g is the slider's share of its Maximum times the selected range. For
-            // example, Value 102 of 204 on a range of 4 gives 2.0 g. It is stored on the activity
-            // only here.
+            // example, Value 102 of 204 on a range of 4 gives 2.0 g. refreshLabel also stores it.
             this.activity.Threshold = (float)((double)this.tbThreshold.Value / (double)this.tbThreshold.Maximum * ((Parameter)this.cbRange.SelectedItem).Value);
             if (this.ehAdd != null)
                 this.ehAdd(new ActivityEventArgs(this.activity));
@@ -98,6 +97,7 @@ namespace DalsaBex.ALMELIA.UC
             // Same formula as btAdd_Click; keep both in step so the label matches the stored
             // threshold.
             this.lbThresholdValue.Text = ((double)this.tbThreshold.Value / (double)this.tbThreshold.Maximum * ((Parameter)this.cbRange.SelectedItem).Value).ToString("0.00")+" g";
+            this.activity.Threshold = (float)((double)this.tbThreshold.Value / (double)this.tbThreshold.Maximum * ((Parameter)this.cbRange.SelectedItem).Value);
             this.activity.Range = (Parameter)this.cbRange.SelectedItem;
         }
 

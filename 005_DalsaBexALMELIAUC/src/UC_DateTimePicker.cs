@@ -25,6 +25,9 @@ namespace DalsaBex.ALMELIA.UC
             // This compares the date read before the line above changed it. Example: at 10:00:30,
             // a start of 09:59 today becomes 10:01:30.
             tbTime.Value = dtDate.Date + tsTime < dtNow.AddMinutes(1) ? dtNow.AddMinutes(1) : tbTime.Value;
+            // In the last minute of the day the time moved up falls on the next day, and so does
+            // the date.
+            if (tbTime.Value.Date > tbDate.Value.Date) tbDate.Value = tbTime.Value.Date;
             if (tick != null) // only call 'tick' if it's not null
             {
                 tick(sender, e);

@@ -56,8 +56,8 @@ namespace DalsaBex.ALMELIA.UC
 
         /// <summary>
         /// Drops non-digit keys, then range-checks the value the text would have with this key
-        /// appended. For example, "1" followed by "2" gives 12, which is above 7, so the key is
-        /// dropped.
+        /// typed in place of the selection. For example, "1" followed by "2" gives 12, which is
+        /// above 7, so the key is dropped.
         /// </summary>
         private void tbDay_KeyPress(object sender, KeyPressEventArgs e)
         {
@@ -69,7 +69,7 @@ namespace DalsaBex.ALMELIA.UC
             Int32 day;
             // Backspace and other control keys make this parse fail, so they skip the range check
             // and get through.
-            if (Int32.TryParse(tbDay.Text + e.KeyChar.ToString(), out day))
+            if (Int32.TryParse(tbDay.Text.Remove(tbDay.SelectionStart, tbDay.SelectionLength).Insert(tbDay.SelectionStart, e.KeyChar.ToString()), out day))
             {
                 if (day > 7 || day < 1)
                 {
@@ -90,7 +90,7 @@ namespace DalsaBex.ALMELIA.UC
                 e.Handled = true;
             }
             Int32 hour;
-            if (Int32.TryParse(tbHour.Text + e.KeyChar.ToString(), out hour))
+            if (Int32.TryParse(tbHour.Text.Remove(tbHour.SelectionStart, tbHour.SelectionLength).Insert(tbHour.SelectionStart, e.KeyChar.ToString()), out hour))
             {
                 if (hour > 23 || hour < 0)
                 {
@@ -110,7 +110,7 @@ namespace DalsaBex.ALMELIA.UC
                 e.Handled = true;
             }
             Int32 minute;
-            if (Int32.TryParse(tbMinute.Text + e.KeyChar.ToString(), out minute))
+            if (Int32.TryParse(tbMinute.Text.Remove(tbMinute.SelectionStart, tbMinute.SelectionLength).Insert(tbMinute.SelectionStart, e.KeyChar.ToString()), out minute))
             {
                 if (minute > 59 || minute < 0)
                 {
@@ -130,7 +130,7 @@ namespace DalsaBex.ALMELIA.UC
                 e.Handled = true;
             }
             Int32 second;
-            if (Int32.TryParse(tbSecond.Text + e.KeyChar.ToString(), out second))
+            if (Int32.TryParse(tbSecond.Text.Remove(tbSecond.SelectionStart, tbSecond.SelectionLength).Insert(tbSecond.SelectionStart, e.KeyChar.ToString()), out second))
             {
                 if (second > 59 || second < 0)
                 {
@@ -183,7 +183,7 @@ namespace DalsaBex.ALMELIA.UC
         }
 
         /// <summary>
-        /// Maps the selected radio button to a code. Any choice other than these four returns 0.
+        /// Maps the selected radio button to a code. Any choice other than these five returns 0.
         /// </summary>
         public Int32 Frequency
         {
@@ -193,6 +193,7 @@ namespace DalsaBex.ALMELIA.UC
                 if (rbHour.Checked) return 19;
                 if (rbMinute.Checked) return 23;
                 if (rbSecond.Checked) return 31;
+                if (rbWeek.Checked) return 16;
                 return 0;
             }
         }

@@ -141,6 +141,7 @@ namespace DalsaBex.ALMELIA.UC
 
         private void cbTemperature_Click(object sender, EventArgs e)
         {
+            temperature = !temperature;
             set_icons_background();
         }
 

@@ -373,9 +373,9 @@ namespace DalsaBex.ALMELIA.UC
 
             string cstsWrapper = string.Empty;
 
+            Random random = new Random();
             for (int i = 0; i < polynomial.Cst.Count; i++)
             {
-                Random random = new Random();
                 cstsWrapper += WeeTagTranslator.CALIB.ToString() + "_PT" + i.ToString() + WeeTagTranslator.PARAM + random.Next().ToString("X") + "|";
             }
 
@@ -529,20 +529,21 @@ namespace DalsaBex.ALMELIA.UC
 
                 try
                 {
-                    PITTAG_ID = ulong.Parse(tbPitTagID.Text, System.Globalization.NumberStyles.HexNumber);
                     string model = "";
 
+                    // The calibration worker reads this property, so the boxes are read on the
+                    // window's thread.
                     bool wait = true;
                     this.Invoke(new MethodInvoker(delegate
                     {
+                        PITTAG_ID = ulong.Parse(tbPitTagID.Text, System.Globalization.NumberStyles.HexNumber);
                         model = cbModel.Text;
+                        DESCRIPTION = tbDescription.Text;
                         wait = false;
                     }));
                     while (wait)
                     {
                     }
-
-                    DESCRIPTION = tbDescription.Text;
 
                     PITTAG_ID += 0x800A1F0800000000;
                     // "X8" sets a minimum of 8 digits. With the prefix added, the result is 16

@@ -658,9 +658,12 @@ namespace DalsaBex.ALMELIA.UC
         {
             if (!res || tag == null)
             {
-                m_playOn = false;
-                RealTime_stop();
-                btPlay_Update();
+                this.Invoke((MethodInvoker)delegate
+                {
+                    m_playOn = false;
+                    RealTime_stop();
+                    btPlay_Update();
+                });
             }
 
             // Returning here skips the restart at the end, so polling stops after this tick. It

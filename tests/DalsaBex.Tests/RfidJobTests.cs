@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using DalsaBex.ALMELIA;
@@ -179,7 +180,14 @@ namespace DalsaBex.Tests
             WidgetMission panel = new WidgetMission();
             panel.Show("WeePit");
             panel.Controls.Find("tbSampleRate", true)[0].Text = "1";
+            // A click on the temperature icon turns the sensor off, a second one on again.
+            Control temperature = panel.Controls.Find("uC_Mission_WeeTag", true)[0].Controls.Find("cbTemperature", true)[0];
+            MethodInfo click = typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic);
+            click.Invoke(temperature, new object[] { EventArgs.Empty });
+            Assert.DoesNotContain("ntc33k", panel.Parameters);
+            click.Invoke(temperature, new object[] { EventArgs.Empty });
             string parameters = panel.Parameters;
+            Assert.Contains("ntc33k", parameters);
 
             Assert.Equal(new[] { true }, Service.InitMission(new List<long> { weePit }, parameters));
 

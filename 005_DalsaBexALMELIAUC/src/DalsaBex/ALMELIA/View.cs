@@ -139,6 +139,8 @@ namespace DalsaBex.ALMELIA
             }
             catch
             {
+                updateAfterAction(false);
+                widgetStatus.setResMark(false);
             }
         }
         void initMission_complete(object sender, RunWorkerCompletedEventArgs e)
@@ -199,6 +201,8 @@ namespace DalsaBex.ALMELIA
             }
             catch
             {
+                updateAfterAction(false);
+                widgetStatus.setResMark(false);
             }
         }
         void stopMission_complete(object sender, RunWorkerCompletedEventArgs e)
@@ -237,6 +241,8 @@ namespace DalsaBex.ALMELIA
             }
             catch
             {
+                updateAfterAction(false);
+                widgetStatus.setResMark(false);
             }
         }
         void DownloadMission_complete(object sender, RunWorkerCompletedEventArgs e)
