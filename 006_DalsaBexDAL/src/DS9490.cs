@@ -196,9 +196,9 @@ namespace DalsaBex.DAL
                         test_adapter.freePort();
                     }
                 }
-                // Also reached when no adapter matched, leaving adapter_ unchanged and possibly
-                // null.
-                return true;
+                // Also reached when no adapter matched, leaving adapter_ unchanged: found only if
+                // there is one.
+                return instance_.adapter_ != null;
             }
             catch (OneWireException e)
             {
@@ -267,21 +267,26 @@ namespace DalsaBex.DAL
                 {
                     owd_list_.Clear();
                     owd_list_.AddRange(owd_list_tmp);
+                    memoryBanks_.Clear();
+                    memoryBanks_.AddRange(memBank_list_tmp);
                 }
             }
             catch (OneWireException e)
             {
-                // sloppy error handling...
+                // sloppy error handling... A search broken off finds nothing, and the last list
+                // is kept.
                 System.Console.WriteLine(e.Message);
+                owd_list_tmp.Clear();
             }
             catch
             {
                 System.Console.WriteLine("Error DAL : Unable to broadcast iButton");
+                owd_list_tmp.Clear();
             }
             finally
             {
-                // Releases the exclusive access taken above on every path.
-                instance_.adapter_.endExclusive();
+                // Releases the exclusive access taken above on every path that has an adapter.
+                instance_.adapter_?.endExclusive();
             }
             if (owd_list_tmp.Count == 0) 
                 return false;
@@ -334,6 +339,8 @@ namespace DalsaBex.DAL
                     catch
                     {
                         System.Console.WriteLine("Stop mission Failed (OneWireContainer41)");
+                        // Ends the exclusive access that a successful talkToTag left held.
+                        Instance_.Adapter_.endExclusive();
                     }
                 }
                 else if (owd_list_tmp[i].GetType() == typeof(OneWireContainer21))
@@ -354,6 +361,7 @@ namespace DalsaBex.DAL
                     catch
                     {
                         System.Console.WriteLine("Stop mission Failed (OneWireContainer21)");
+                        Instance_.Adapter_.endExclusive();
                     }
                 }
         }
@@ -485,6 +493,7 @@ namespace DalsaBex.DAL
             therm41.clearMemory();
             byte[] state = therm41.readDevice();
             therm41.setClock(epochConfig, state);
+            therm41.writeDevice(state);
             // Picks entry 1 of the channel's resolution list for high resolution and entry 0
             // otherwise.
             therm41.setMissionResolution(0, therm41.getMissionResolutions(0)[highResT ? 1 : 0]);
@@ -562,8 +571,13 @@ namespace DalsaBex.DAL
         public List<OneWireContainer> GetIButtonList()
         {
             List<OneWireContainer> structList = new List<OneWireContainer>();
+            List<OneWireContainer> owd_list_tmp;
+            lock (owd_list_)
+            {
+                owd_list_tmp = new List<OneWireContainer>(owd_list_);
+            }
 
-            foreach (OneWireContainer one in owd_list_)
+            foreach (OneWireContainer one in owd_list_tmp)
             {
                 if ((one.GetType() == typeof(OneWireContainer21)) || (one.GetType() == typeof(OneWireContainer41)))
                     structList.Add(one);

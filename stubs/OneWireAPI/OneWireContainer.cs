@@ -202,6 +202,7 @@ namespace com.dalsemi.onewire.container
     /// logging, bits 2/3 their fine resolution, bit 4 rollover, bit 5 start upon temperature
     /// alarm), 0x15 status (bit 3 memory cleared, bit 1 mission in progress), 0x16-0x18 start
     /// delay in minutes. Channel 0 is temperature, channel 1 data (humidity on a DS1923).
+    /// writeDevice commits 0x00-0x14; the status belongs to the device.
     /// </summary>
     public class OneWireContainer41 : OneWireContainer
     {
@@ -236,6 +237,11 @@ namespace com.dalsemi.onewire.container
         public byte[] readDevice()
         {
             return (byte[])registers.Clone();
+        }
+
+        public void writeDevice(byte[] state)
+        {
+            Array.Copy(state, registers, Status);
         }
 
         /// <summary>

@@ -67,13 +67,18 @@ namespace DalsaBex.Tests
         public void AdapterIsFoundAndListsBothiButtons()
         {
             iButtonAdapter adapter = new iButtonAdapter();
-            Assert.True(adapter.DongleFind());
-
             List<DML.Logger> ids;
+            // Before the adapter is found, a broadcast lists nothing.
+            DS9490.Instance_.InstanceNull();
+            Assert.True(adapter.Broadcast(out ids));
+            Assert.Empty(ids);
+
+            Assert.True(adapter.DongleFind());
             Assert.True(adapter.Broadcast(out ids));
 
             Assert.Equal(new[] { 21, 41 }, ids.Cast<DML.iButton>().Select(b => b.Container).OrderBy(c => c));
             Assert.Contains(ids, b => b.Model.Contains("21"));
+            Assert.Equal(2, DS9490.Instance_.GetMemoryBanks().Count);
         }
     }
 }
