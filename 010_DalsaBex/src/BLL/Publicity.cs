@@ -142,12 +142,11 @@ namespace DalsaBex.BLL
             try
             {
                 // e.Result throws when the download failed or was cancelled, and Image.FromStream
-                // throws on data that is not an image; either way no banner is added.
-                using (MemoryStream ms = new MemoryStream(e.Result))
-                {
-                    Console.WriteLine(ms.Length + " bytes received");
-                    fondEcran.Add(Image.FromStream(ms));
-                }
+                // throws on data that is not an image; either way no banner is added. The image
+                // reads its stream for as long as it is shown, so the stream stays open.
+                MemoryStream ms = new MemoryStream(e.Result);
+                Console.WriteLine(ms.Length + " bytes received");
+                fondEcran.Add(Image.FromStream(ms));
             }
             catch
             {
