@@ -96,8 +96,9 @@ namespace DalsaBex.ALMELIA.UC
         private void refreshLabel(){
             // Same formula as btAdd_Click; keep both in step so the label matches the stored
             // threshold.
-            this.lbThresholdValue.Text = ((double)this.tbThreshold.Value / (double)this.tbThreshold.Maximum * ((Parameter)this.cbRange.SelectedItem).Value).ToString("0.00")+" g";
-            this.activity.Threshold = (float)((double)this.tbThreshold.Value / (double)this.tbThreshold.Maximum * ((Parameter)this.cbRange.SelectedItem).Value);
+            double threshold = (double)this.tbThreshold.Value / (double)this.tbThreshold.Maximum * ((Parameter)this.cbRange.SelectedItem).Value;
+            this.lbThresholdValue.Text = threshold.ToString("0.00")+" g";
+            this.activity.Threshold = (float)threshold;
             this.activity.Range = (Parameter)this.cbRange.SelectedItem;
         }
 
