@@ -651,8 +651,8 @@ namespace DalsaBex.BLL
                 // The list index is captured so the calibrated tag can be written back into
                 // Loggers in place.
                 if(!getIndexFromList(tag, out tag_index)) { res.Add(false); continue; }
-                bool res__ = dongle.Calibrate(ref tag, parameters);
-                if (res__)
+                bool calibrated = dongle.Calibrate(ref tag, parameters);
+                if (calibrated)
                 {
                     try
                     {
@@ -673,13 +673,13 @@ namespace DalsaBex.BLL
                     }
                     catch
                     {
-                        res__ = false;
+                        calibrated = false;
                     }
                 }
-                evResult(res__);
-                res.Add(res__);
+                evResult(calibrated);
+                res.Add(calibrated);
                 // The calibration index display is refreshed only after a successful calibration.
-                if (res__ && (evActualizeCalibIndex != null)) evActualizeCalibIndex();
+                if (calibrated && (evActualizeCalibIndex != null)) evActualizeCalibIndex();
             }
             progress.Clear();
             nbrTagsTodo = 0;
