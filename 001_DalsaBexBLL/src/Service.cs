@@ -179,9 +179,9 @@ namespace DalsaBex.BLL
             while (i < ids.Count)
             {
                 bool known = false;
-                foreach (Logger id in Loggers)
+                foreach (Logger cached in Loggers)
                 {
-                    if (ids[i].Id==id.Id)
+                    if (ids[i].Id==cached.Id)
                         {
                             known = true;
                             break;
