@@ -168,7 +168,7 @@ namespace DalsaBex.BLL
         {
             bool printJson = true;
             mutexLock();
-            List<Logger> ids = new List<Logger>();
+            List<Logger> ids;
             bool res = dongle.Broadcast(out ids);
             if (!res)
             {
@@ -392,7 +392,7 @@ namespace DalsaBex.BLL
         public static List<String> CalibrateCalculateALS(List<long> ids, List<double> references, List<DateTime> datetime, ref List<int> lIndex, ref List<int> lMeasureIndex, ref List<double> lAverage, ref List<int> lGap, ref List<double> lStdDev)
         {
             List<String> res = new List<String>();
-            DML.Calibrations.Polynomial PolALS = new DML.Calibrations.Polynomial();
+            DML.Calibrations.Polynomial PolALS;
 
             lIndex.Clear();
             lMeasureIndex.Clear();
@@ -475,7 +475,7 @@ namespace DalsaBex.BLL
         public static List<String> CalibrateCalculate(List<long> ids, List<double> references, List<DateTime> datetime, String name, String acronym, ref List<int> lIndex, ref List<int> lMeasureIndex, ref List<double> lAverage, ref List<int> lGap, ref List<double> lStdDev, bool addZeros = false)
         {
             List<String> res = new List<String>();
-            DML.Calibrations.Polynomial PolALS = new DML.Calibrations.Polynomial();
+            DML.Calibrations.Polynomial PolALS;
 
             lIndex.Clear();
             lMeasureIndex.Clear();
@@ -548,9 +548,9 @@ namespace DalsaBex.BLL
         public static List<String> CalibrateCalculateRGB(List<long> ids, List<double> references, List<DateTime> datetime)
         {
             List<String> res = new List<String>();
-            DML.Calibrations.Polynomial PolR = new DML.Calibrations.Polynomial();
-            DML.Calibrations.Polynomial PolG = new DML.Calibrations.Polynomial();
-            DML.Calibrations.Polynomial PolB = new DML.Calibrations.Polynomial();
+            DML.Calibrations.Polynomial PolR;
+            DML.Calibrations.Polynomial PolG;
+            DML.Calibrations.Polynomial PolB;
 
             foreach (long id in ids)
             {
