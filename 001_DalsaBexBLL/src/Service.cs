@@ -475,7 +475,7 @@ namespace DalsaBex.BLL
         public static List<String> CalibrateCalculate(List<long> ids, List<double> references, List<DateTime> datetime, String name, String acronym, ref List<int> lIndex, ref List<int> lMeasureIndex, ref List<double> lAverage, ref List<int> lGap, ref List<double> lStdDev, bool addZeros = false)
         {
             List<String> res = new List<String>();
-            DML.Calibrations.Polynomial PolALS;
+            DML.Calibrations.Polynomial pol;
 
             lIndex.Clear();
             lMeasureIndex.Clear();
@@ -536,8 +536,8 @@ namespace DalsaBex.BLL
                     lStdDev.Add(_stddev);
                 }
 
-                PolALS = new DML.Calibrations.Polynomial(mouts, as_avg);
-                res.AddRange(PolALS.getCommand(acronym));
+                pol = new DML.Calibrations.Polynomial(mouts, as_avg);
+                res.AddRange(pol.getCommand(acronym));
             }
             return res;
         }
