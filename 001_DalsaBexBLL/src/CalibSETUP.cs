@@ -217,7 +217,6 @@ namespace DalsaBex.BLL
                             power = m.RawData.GetRange(index - 15, 16).Select(x => x.Value).Sum(s => Math.Pow(average - s, 2));
                             // Sample standard deviation, dividing by 16 - 1 = 15.
                             std = Math.Sqrt(power / (m.RawData.GetRange(index - 15, 16).Count - 1));
-                            double gapm = max - min;
 
                             result.Add(average);
                             stddev.Add(std);

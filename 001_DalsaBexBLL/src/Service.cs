@@ -691,8 +691,7 @@ namespace DalsaBex.BLL
         private static string TrimInvalidXMLchar(string st)
         {
             char[] validChars = st.Where(ch => XmlConvert.IsXmlChar(ch)).ToArray();
-            string cleanString = new string(validChars);
-            return cleanString;
+            return new string(validChars);
         }
 
         public static UInt64 CalibrateIDindex()

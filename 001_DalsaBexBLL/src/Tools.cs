@@ -192,11 +192,8 @@ namespace DalsaBex.BLL
 
                 if (verwapperror)
                 {
-                    string tmp;
-
                     //Delete all the files in the advertising json directory
-                    tmp = Path.Combine(appDataPath, "JSON");
-                    DirectoryInfo dir = new DirectoryInfo(tmp);
+                    DirectoryInfo dir = new DirectoryInfo(Path.Combine(appDataPath, "JSON"));
                     if (dir.Exists)
                     {
                         // Only files are deleted; subfolders of the JSON directory are kept.
