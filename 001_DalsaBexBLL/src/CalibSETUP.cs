@@ -36,7 +36,7 @@ namespace DalsaBex.BLL
             List<ListViewItem> result = new List<ListViewItem>();
 
             List<CalibSETUP> temp = new List<CalibSETUP>();
-            if (JSONFILE<List<CalibSETUP >>.load(file, ref temp)==true)
+            if (JSONFILE<List<CalibSETUP >>.load(file, ref temp))
             {
                 NNB nnb = new NNB(false);
 
