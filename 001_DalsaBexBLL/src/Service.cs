@@ -343,7 +343,7 @@ namespace DalsaBex.BLL
             mutexUnlock();
             return reslist;
         }
-        public static bool Export(List<long> ids, String path, String extension, String seperator)
+        public static bool Export(List<long> ids, String path, String extension, String separator)
         {
             mutexLock();
             try
@@ -359,14 +359,14 @@ namespace DalsaBex.BLL
                 {
                     var tagMem = new Logger(lastTagDwnld.Id, lastTagDwnld.Model);
                     if (!JSONLOGGER.load(ref tagMem)) { mutexUnlock(); return false; }
-                    new DAL.Export(ref tagMem, Tools.Options, path, tagMem.Model + "-" + tagMem.Id.ToString("X8"), extension, seperator, Tools.Options.DateFormat, tagMem.ExportRAWdata);
+                    new DAL.Export(ref tagMem, Tools.Options, path, tagMem.Model + "-" + tagMem.Id.ToString("X8"), extension, separator, Tools.Options.DateFormat, tagMem.ExportRAWdata);
                 }
                 foreach (long id in ids)
                 {
                     indexTagTodo++;
                     Logger tag = new Logger(id);
                     if(!getFromList(ref tag)) { reslist.Add(false); continue; }
-                    new DAL.Export(ref tag, Tools.Options, path, tag.Model + "-" + tag.Id.ToString("X8"), extension , seperator, Tools.Options.DateFormat, tag.ExportRAWdata);
+                    new DAL.Export(ref tag, Tools.Options, path, tag.Model + "-" + tag.Id.ToString("X8"), extension , separator, Tools.Options.DateFormat, tag.ExportRAWdata);
                     reslist.Add(true);
                 }
                 
