@@ -157,7 +157,7 @@ namespace DalsaBex.ALMELIA.COManalyzer
         /// The form has no border. Releasing mouse capture and posting a non-client button-down on
         /// the caption lets Windows drag the window.
         /// </summary>
-        private void Launcher_MouseDown(object sender, MouseEventArgs e)
+        private void GUI_MouseDown(object sender, MouseEventArgs e)
         {
             if (e.Button == MouseButtons.Left)
             {
@@ -648,7 +648,7 @@ namespace DalsaBex.ALMELIA.COManalyzer
             this.Name = "GUI";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "COM Analyzer";
-            this.MouseDown += new System.Windows.Forms.MouseEventHandler(this.Launcher_MouseDown);
+            this.MouseDown += new System.Windows.Forms.MouseEventHandler(this.GUI_MouseDown);
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
             this.pnDebugger.ResumeLayout(false);
             this.pnDebugger.PerformLayout();
