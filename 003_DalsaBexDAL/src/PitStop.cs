@@ -791,15 +791,15 @@ namespace DalsaBex.DAL
         public void AnalyzeMessage(MessageEventArgs e)
         {
             List<char> rfidMsgInChar = new List<char>();
-            char status = '0';
-            ulong checksum = 0;
-            ushort Crc15ReceivedFromPitTag = 0;
+            char cmd = '0';
+            ulong id = 0;
+            ushort crc = 0;
 
-            Protocol.UnBox(e.Message, out status, out rfidMsgInChar);
+            Protocol.UnBox(e.Message, out cmd, out rfidMsgInChar);
             // A '?' anywhere in the unboxed payload drops the whole frame.
             if (rfidMsgInChar.Contains('?')) return;
 
-            switch (status)
+            switch (cmd)
             {
                 case 'H':
                     FTDI.Instance.ClearQueue();
@@ -847,18 +847,18 @@ namespace DalsaBex.DAL
                     currentMode = mode.MODE_PITTAG;
                     if (currentCMD == DML.Protocols.PitStop.eCMD.broadcastPittag)
                     {
-                        Protocol.GetPittagID(rfidMsgInChar, out checksum, out Crc15ReceivedFromPitTag);
+                        Protocol.GetPittagID(rfidMsgInChar, out id, out crc);
 
-                        if (!(DML.Protocols.PitStop.ValidateChecksum(checksum, Crc15ReceivedFromPitTag)))
+                        if (!(DML.Protocols.PitStop.ValidateChecksum(id, crc)))
                         {
                             GUI.Instance.WriteLine("RFID [REJECT] : Wrong CRC PitTag");
                             break;
                         }
 
                         // A zero ID is not reported, even when its checksum is valid.
-                        if (checksum != 0)
+                        if (id != 0)
                         {
-                            AnalzePitTagsID(new PitTagEventArgs(checksum));
+                            AnalzePitTagsID(new PitTagEventArgs(id));
                         }
 
                     }
