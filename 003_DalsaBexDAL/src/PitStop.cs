@@ -858,7 +858,7 @@ namespace DalsaBex.DAL
                         // A zero ID is not reported, even when its checksum is valid.
                         if (id != 0)
                         {
-                            AnalzePitTagsID(new PitTagEventArgs(id));
+                            AnalyzePitTagsID(new PitTagEventArgs(id));
                         }
 
                     }
@@ -1004,7 +1004,7 @@ namespace DalsaBex.DAL
             }
         }
 
-        private void AnalzePitTagsID(PitTagEventArgs pittag)
+        private void AnalyzePitTagsID(PitTagEventArgs pittag)
         {
             lock (pittag_ids)
             {
