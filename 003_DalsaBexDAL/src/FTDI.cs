@@ -58,7 +58,7 @@ namespace DalsaBex.DAL
                 }
 
                 lock (msg) msg.Clear();
-                DateTime till_time = DateTime.Now;
+                DateTime startTime = DateTime.Now;
                 // Resend the handshake every 50 ms until seven characters arrive, which is the
                 // length of "#H|RFID", or the time limit passes. RX fills msg meanwhile.
                 do
@@ -66,7 +66,7 @@ namespace DalsaBex.DAL
                     serialPort.Write("#H|\n");
                     Thread.Sleep(50);
                 }
-                while (msg.Count != 7 && (DateTime.Now - till_time).Milliseconds < 500);
+                while (msg.Count != 7 && (DateTime.Now - startTime).Milliseconds < 500);
 
                 // The port is closed after the probe whatever the outcome, so a successful Search
                 // leaves nothing open and Connect must be called before Send.
@@ -134,18 +134,18 @@ namespace DalsaBex.DAL
 
         public void Send(char[] msg)
         {
-            List<byte> B = new List<byte>();               
+            List<byte> bytes = new List<byte>();               
             foreach (char c in msg)
             {
                 // Convert.ToByte throws for characters above 255. Those characters are dropped and
                 // the rest are still sent.
                 try
                 {
-                    B.Add(Convert.ToByte(c));
+                    bytes.Add(Convert.ToByte(c));
                 }
                 catch { };
             }
-            Send(B.ToArray());
+            Send(bytes.ToArray());
         }
 
         public static FTDI Instance
@@ -163,14 +163,14 @@ namespace DalsaBex.DAL
                 case '\n':
                     // Copy the text and its state now, because the receive thread keeps changing
                     // msg and goodMsg while the analyzer thread runs.
-                    var strMSg = (new string(msg.ToArray()));
+                    var strMsg = (new string(msg.ToArray()));
                     var good = goodMsg;
 
                     var analyzeAsync = new Thread((t) =>
                         {
-                            ALMELIA.COManalyzer.GUI.Instance.RX(strMSg);
+                            ALMELIA.COManalyzer.GUI.Instance.RX(strMsg);
                             if(ehNewMail != null && good)
-                                ehNewMail(new MessageEventArgs(strMSg));
+                                ehNewMail(new MessageEventArgs(strMsg));
                         }) {
                             IsBackground = true,
                             Name = "Analyze async msg",
