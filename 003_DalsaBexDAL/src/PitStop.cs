@@ -1030,8 +1030,8 @@ namespace DalsaBex.DAL
                                 }
                                 else
                                 {
-                                    saved_pittag_ids.Add(new PitTagEventArgs((ulong)id.id));
-                                    Events.ehPittag(new PitTagEventArgs((ulong)id.id));
+                                    saved_pittag_ids.Add(new PitTagEventArgs(id.id));
+                                    Events.ehPittag(new PitTagEventArgs(id.id));
 
                                 }
                                 // A logger is created only when exactly one tag is held. With
