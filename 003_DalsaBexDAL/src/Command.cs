@@ -379,7 +379,7 @@ namespace DalsaBex.DAL
 
 
                 string cmd = msg.Substring(2);
-                byte accumInternalChar = 0;
+                byte accumInternalChar;
 
                 // The character codes are summed, XORed with 165, cut to a byte, and then 90 is
                 // added, wrapping modulo 256. Example for "A": 65 ^ 165 = 228, then 228 + 90 =

@@ -26,7 +26,7 @@ namespace DalsaBex.DAL
         }
         public bool Search()
         {
-            bool search = false;
+            bool search;
 
             // This probe only reports whether the device is present. Only the FTDI path is checked
             // with a handshake.
@@ -163,7 +163,7 @@ namespace DalsaBex.DAL
                 case '\n':
                     // Copy the text and its state now, because the receive thread keeps changing
                     // msg and goodMsg while the analyzer thread runs.
-                    var strMsg = (new string(msg.ToArray()));
+                    var strMsg = new string(msg.ToArray());
                     var good = goodMsg;
 
                     var analyzeAsync = new Thread((t) =>
@@ -243,8 +243,7 @@ namespace DalsaBex.DAL
         /// </summary>
         public void EmulateRX(string msg)
         {
-            char[] array = msg.ToArray<Char>();
-            foreach (char c in array)
+            foreach (char c in msg)
                 RX_analyzeChar(c);
         }
 

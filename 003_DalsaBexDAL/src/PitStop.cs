@@ -80,8 +80,8 @@ namespace DalsaBex.DAL
 
         #region Interface
 
-        public bool DongleFind() { bool val = false; mutexLock(); val = FTDI.Instance.Search(); mutexUnlock(); return val; }
-        public bool Connect() { bool val = false; mutexLock(); val = FTDI.Instance.Connect(); mutexUnlock(); return val; }
+        public bool DongleFind() { bool val; mutexLock(); val = FTDI.Instance.Search(); mutexUnlock(); return val; }
+        public bool Connect() { bool val; mutexLock(); val = FTDI.Instance.Connect(); mutexUnlock(); return val; }
         public bool Disconnect() { mutexLock(); try { FTDI.Instance.Disconnect(); } catch { } FTDI.Instance.SerialPort = null; mutexUnlock(); return false; }
         public bool DongleAlive() { mutexLock(); Cmd.HeartBeat(); mutexUnlock(); return false; }
 
@@ -790,10 +790,10 @@ namespace DalsaBex.DAL
 
         public void AnalyzeMessage(MessageEventArgs e)
         {
-            List<char> rfidMsgInChar = new List<char>();
-            char cmd = '0';
-            ulong id = 0;
-            ushort crc = 0;
+            List<char> rfidMsgInChar;
+            char cmd;
+            ulong id;
+            ushort crc;
 
             Protocol.UnBox(e.Message, out cmd, out rfidMsgInChar);
             // A '?' anywhere in the unboxed payload drops the whole frame.

@@ -24,9 +24,8 @@ namespace DalsaBex.DAL
         {
             string packet = string.Empty;
 
-            string tempBase64 = string.Empty;
-            char hiHalf = '0';
-            char lowHalf = '0';
+            char hiHalf;
+            char lowHalf;
 
             packet += SoP;
             packet += cmd;
@@ -36,7 +35,7 @@ namespace DalsaBex.DAL
             if (data != null)
             {
                 string str = new string(data);
-                byte cs = 0;
+                byte cs;
                 // The checksum is the sum of the data characters cut to one byte, XORed with 0xA5,
                 // then 0x5A added with wrap-around. For data "AB": 65+66=0x83, 0x83^0xA5=0x26,
                 // 0x26+0x5A=0x80.
@@ -55,8 +54,8 @@ namespace DalsaBex.DAL
         internal static char[] Box(char cmd, byte[] data)
         {
             string serData = string.Empty;
-            char hiHalf = '0';
-            char lowHalf = '0';
+            char hiHalf;
+            char lowHalf;
             // Each byte becomes two hex characters, so the data doubles in length. The data must
             // not be null.
             foreach (var locdata in data)
@@ -76,7 +75,6 @@ namespace DalsaBex.DAL
         internal static void UnBox(char[] msg, out char cmd, out List<char> data)
         {
             data = new List<char>();
-            data.Clear();
             cmd = '\0';
             // Frames of three characters or fewer give cmd '\0' and empty data.
             if (msg.Length > 3)
