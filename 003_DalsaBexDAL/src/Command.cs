@@ -163,7 +163,7 @@ namespace DalsaBex.DAL
 
         public void BroadcastEmpty()
         {
-            SendProcess(new String(Protocol.Box('W', new string("empty".ToArray()).ToArray())), false, 5);
+            SendProcess(new String(Protocol.Box('W', "empty".ToArray())), false, 5);
         }
         private void Empty_handler(object sender, EventArgs e)
         {
@@ -182,7 +182,7 @@ namespace DalsaBex.DAL
 
         public void BroadcastMacro1()
         {
-            SendProcess(new String(Protocol.Box('W', new string("new~clear~apds9250~apds9250_red~apds9250_green~apds9250_blue".ToArray()).ToArray())), true, 5);
+            SendProcess(new String(Protocol.Box('W', "new~clear~apds9250~apds9250_red~apds9250_green~apds9250_blue".ToArray())), true, 5);
         }
         void Macro1_handler(object sender, EventArgs e)
         {
@@ -191,7 +191,7 @@ namespace DalsaBex.DAL
 
         public void BroadcastMacro2()
         {
-            SendProcess(new String(Protocol.Box('W', new string("apds9250_ir~samplerate:5".ToArray()).ToArray())), true, 5);
+            SendProcess(new String(Protocol.Box('W', "apds9250_ir~samplerate:5".ToArray())), true, 5);
         }
         void Macro2_handler(object sender, EventArgs e)
         {
@@ -200,7 +200,7 @@ namespace DalsaBex.DAL
 
         public void BroadcastMacro3()
         {
-            SendProcess(new String(Protocol.Box('W', new string("~launchstamp:5C48752A~initstamp:5C487520~start".ToArray()).ToArray())), true, 5);
+            SendProcess(new String(Protocol.Box('W', "~launchstamp:5C48752A~initstamp:5C487520~start".ToArray())), true, 5);
         }
         void Macro3_handler(object sender, EventArgs e)
         {
@@ -209,7 +209,7 @@ namespace DalsaBex.DAL
 
         public void BroadcastMacro4()
         {
-            SendProcess(new String(Protocol.Box('W', new string("".ToArray()).ToArray())), true, 5);
+            SendProcess(new String(Protocol.Box('W', "".ToArray())), true, 5);
         }
         void Macro4_handler(object sender, EventArgs e)
         {
@@ -218,7 +218,7 @@ namespace DalsaBex.DAL
 
         public void BroadcastMacro5()
         {
-            SendProcess(new String(Protocol.Box('W', new string("apds9250~apds9250_red~apds9250_green~apds9250_blue~apds9250_ir".ToArray()).ToArray())), true, 5);
+            SendProcess(new String(Protocol.Box('W', "apds9250~apds9250_red~apds9250_green~apds9250_blue~apds9250_ir".ToArray())), true, 5);
         }
         void Macro5_handler(object sender, EventArgs e)
         {
