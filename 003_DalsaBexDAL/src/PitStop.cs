@@ -90,7 +90,7 @@ namespace DalsaBex.DAL
             mutexLock();
             // PIT tags not seen in the last 2 seconds are forgotten. The broadcast path below
             // depends on there being exactly one saved tag.
-            saved_pittag_ids = saved_pittag_ids.Where(s => DateTime.Now - s.Timestamp < new TimeSpan(0, 0, 0, 2, 0)).Select(s => s).ToList();
+            saved_pittag_ids = saved_pittag_ids.Where(s => DateTime.Now - s.Timestamp < new TimeSpan(0, 0, 0, 2, 0)).ToList();
             ids = new List<Logger>();
             // In PIT-tag mode with no tag held, a new PIT-tag broadcast starts. Once exactly one
             // tag is held, the WeeTag handshake is sent once, and currentCMD = cmd guards against
@@ -373,16 +373,16 @@ namespace DalsaBex.DAL
             // Entries look like "calib_" followed by a kind letter and a coefficient. An 'L'
             // prefix marks light channels, which carry a second letter (R, G, B, A or I). T and P
             // are used without it. An empty entry after the prefix would make s[0] throw.
-            List<string> lst = calibpage.Split('~').ToList().Where(s => s.Contains("calib_")).Select(s => s.Replace("calib_", "")).ToList();
+            List<string> lst = calibpage.Split('~').Where(s => s.Contains("calib_")).Select(s => s.Replace("calib_", "")).ToList();
 
-            var lstLowHighMeasure = lst.ToList().Where(s => s[0] == 'L').Select(s => s.Remove(0, 1)).ToList();
+            var lstLowHighMeasure = lst.Where(s => s[0] == 'L').Select(s => s.Remove(0, 1)).ToList();
             var red_meas = lstLowHighMeasure.Where(s => s[0] == 'R').Select(s => s.Remove(0, 1)).ToList();
             var green_meas = lstLowHighMeasure.Where(s => s[0] == 'G').Select(s => s.Remove(0, 1)).ToList();
             var blue_meas = lstLowHighMeasure.Where(s => s[0] == 'B').Select(s => s.Remove(0, 1)).ToList();
             var als_meas = lstLowHighMeasure.Where(s => s[0] == 'A').Select(s => s.Remove(0, 1)).ToList();
             var ir_meas = lstLowHighMeasure.Where(s => s[0] == 'I').Select(s => s.Remove(0, 1)).ToList();
 
-            var bycap = lst.ToList().Where(s => s[0] != 'L').Select(s => s).ToList();
+            var bycap = lst.Where(s => s[0] != 'L').ToList();
             var temp_bycap = bycap.Where(s => s[0] == 'T').Select(s => s.Remove(0, 1)).ToList();
             var pres_bycap = bycap.Where(s => s[0] == 'P').Select(s => s.Remove(0, 1)).ToList();
 
@@ -576,7 +576,7 @@ namespace DalsaBex.DAL
                             .Skip(startPageIndex * 256).Take(logger.Mission.MeasureCount)
                             .Where(
                             (x, z) => (((z + ((startPageIndex * 256) % nbrOfDifferentMeasure))) % nbrOfDifferentMeasure) == indexDifferentMeasure)
-                            .Select(x => x).ToArray());
+                            .ToArray());
                         indexDifferentMeasure++;
                     }
                 }
@@ -602,7 +602,7 @@ namespace DalsaBex.DAL
                             .Where(
                             (x, z) => (((z + ((startPageIndex * 256) % nbrOfDifferentMeasure))) % nbrOfDifferentMeasure) == indexDifferentMeasure)
                             .Take(logger.Mission.MeasureCount)
-                            .Select(x => x).ToArray());
+                            .ToArray());
                         indexDifferentMeasure++;
                     }
                 }
@@ -1011,7 +1011,7 @@ namespace DalsaBex.DAL
                 lock (logger_ids)
                 {
                     pittag_ids.Add(pittag);
-                    pittag_ids = pittag_ids.Where(s => DateTime.Now - s.Timestamp < new TimeSpan(0, 0, 2)).Select(s => s).ToList();
+                    pittag_ids = pittag_ids.Where(s => DateTime.Now - s.Timestamp < new TimeSpan(0, 0, 2)).ToList();
 
                     var counters = pittag_ids.GroupBy(x => x.ID).Select(g => new { id = g.Key, count = g.Count() }).OrderByDescending(x => x.count);
 
