@@ -389,7 +389,7 @@ namespace DalsaBex.DAL
             Polynomial cstt_red = new Polynomial(red_meas);
             Polynomial cstt_green = new Polynomial(green_meas);
             Polynomial cstt_blue = new Polynomial(blue_meas);
-            Polynomial cstt_uva = new Polynomial(ir_meas);
+            Polynomial cstt_ir = new Polynomial(ir_meas);
             Polynomial cstt_ambiant = new Polynomial(als_meas);
             Polynomial cstt_temp = new Polynomial(temp_bycap);
             Polynomial cstt_pres = new Polynomial(pres_bycap);
@@ -399,7 +399,7 @@ namespace DalsaBex.DAL
                 logger.Mission.Measure[0].Calibration = new Calibration(cstt_red); // red
                 logger.Mission.Measure[1].Calibration = new Calibration(cstt_green); // green
                 logger.Mission.Measure[2].Calibration = new Calibration(cstt_blue); // blue
-                logger.Mission.Measure[3].Calibration = new Calibration(cstt_uva); // uva
+                logger.Mission.Measure[3].Calibration = new Calibration(cstt_ir); // infrared
                 logger.Mission.Measure[4].Calibration = new Calibration(cstt_ambiant); // ambiant
                 logger.Mission.Measure[5].Calibration = new Calibration(cstt_temp); // temp
                 if (logger.Mission.Measure.Count > 6)
