@@ -20,7 +20,7 @@ namespace DalsaBex.DML.Calibrations
 
         public override double Calculate(int data)
         {
-            return (double)data;
+            return data;
         }
     }
 }

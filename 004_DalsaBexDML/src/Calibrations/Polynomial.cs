@@ -50,7 +50,7 @@ namespace DalsaBex.DML.Calibrations
                 for (int i = 0; i < mula.RowCount; i++)
                 {
                     // CSML matrices are indexed from 1, so row i + 1 holds coefficient i.
-                    csts.Add((double)mula[i + 1, 1].Re);
+                    csts.Add(mula[i + 1, 1].Re);
                 }
                 Cst.AddRange(csts);
             }
@@ -96,11 +96,11 @@ namespace DalsaBex.DML.Calibrations
         public override double Calculate(int data)
         {
             // With no coefficients, the raw value passes through unchanged.
-            if (Cst.Count == 0) return (double)data;
+            if (Cst.Count == 0) return data;
             double sum = 0;
             for (int i = 0; i < Cst.Count; i++)
             {
-                sum += Cst[i] * Math.Pow((double)data, i);
+                sum += Cst[i] * Math.Pow(data, i);
             }
             return sum;
         }

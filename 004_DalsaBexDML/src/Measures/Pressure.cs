@@ -81,7 +81,7 @@ namespace DalsaBex.DML.Measures
         public override double getValue(int measure)
         {
             double mpi = Calibration.Calculate(measure);
-            mpi = (double)Conversion.Calculate((int)(mpi * 10000)) / 10000;
+            mpi = Conversion.Calculate((int)(mpi * 10000)) / 10000;
             switch (unit)
             {
                 case Options.ePressure.Psi:
