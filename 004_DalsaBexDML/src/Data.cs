@@ -13,16 +13,10 @@ namespace DalsaBex.DML
         {
             this.Value = 0;
             this.Permanent = false;
-
-            Value = 0;
-            Permanent = false;
         }
 
         public Data(int value, bool permanent)
         {
-            this.Value = 0;
-            this.Permanent = false;
-
             this.Value = value;
             this.Permanent = permanent;
         }
@@ -32,9 +26,6 @@ namespace DalsaBex.DML
         /// </summary>
         public Data(Data d)
         {
-            this.Value = 0;
-            this.Permanent = false;
-
             this.Value = d.Value;
             this.Permanent = d.Permanent;
         }

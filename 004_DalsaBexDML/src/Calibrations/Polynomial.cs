@@ -36,14 +36,13 @@ namespace DalsaBex.DML.Calibrations
             try
             {
                 Name = "Polynomial";
-                CSML.Matrix matref = new CSML.Matrix();
+                CSML.Matrix matref;
                 Matrix.BuildMatrix(reference, false, out matref);
 
-                CSML.Matrix matraw = new CSML.Matrix();
+                CSML.Matrix matraw;
                 Matrix.BuildMatrix(rawdata, true, out matraw);
 
-                CSML.Matrix matinv = new CSML.Matrix();
-                matinv = matraw.Inverse();
+                CSML.Matrix matinv = matraw.Inverse();
 
                 CSML.Matrix mula = matinv * matref;
                 List<double> csts = new List<double>();
