@@ -32,10 +32,10 @@ namespace DalsaBex.DML
         /// <summary>
         /// The base copy does not carry Container, so it is copied here.
         /// </summary>
-        public iButton(iButton weetag) : base(weetag)
+        public iButton(iButton ibutton) : base(ibutton)
         {
             init();
-            container = weetag.Container;
+            container = ibutton.Container;
         }
 
         public int Container
