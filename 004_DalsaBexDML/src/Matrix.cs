@@ -24,8 +24,8 @@ namespace DalsaBex.DML
 
                     for (int index_line = 0; index_line < item.Count; index_line++)
                     {
-                        for (int index_row = 0; index_row < item.Count; index_row++)
-                            mat[index_line, index_row] = Math.Pow(item[index_line], item.Count - 1 - index_row);
+                        for (int index_column = 0; index_column < item.Count; index_column++)
+                            mat[index_line, index_column] = Math.Pow(item[index_line], item.Count - 1 - index_column);
                     }
 
                     matrix = new CSML.Matrix(mat);
