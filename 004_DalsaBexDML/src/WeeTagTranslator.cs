@@ -104,9 +104,9 @@ namespace DalsaBex.DML
         /// <summary>
         /// Prefixes a value with ":", e.g. "10" becomes ":10".
         /// </summary>
-        static public String Paramnize(String cmd)
+        static public String Paramnize(String value)
         {
-            return PARAM + cmd;
+            return PARAM + value;
         }
     }
 }
