@@ -52,9 +52,9 @@ namespace DalsaBex.ALMELIA
         /// </summary>
         void updateAfterAction(bool res)
         {
-            List<string> latestEvents = new List<string>();
-            List<string> pitStates = new List<string>();
-            List<string> errorStates = new List<string>();
+            List<string> ids = new List<string>();
+            List<string> models = new List<string>();
+            List<string> status = new List<string>();
 
             if (!res)
             {
@@ -62,8 +62,8 @@ namespace DalsaBex.ALMELIA
             }
             else
             {
-                Service.ReadLoggers(out latestEvents, out pitStates, out errorStates);
-                widgetListView.setTags(latestEvents, pitStates, errorStates);
+                Service.ReadLoggers(out ids, out models, out status);
+                widgetListView.setTags(ids, models, status);
             }
         }
         /// <summary>
