@@ -456,11 +456,11 @@ namespace DalsaBex.ALMELIA
                     List<double> refs = widgetCalibration.References();
                     List<DateTime> date_times = widgetCalibration.DateTimes();
 
-                    List<int> ids = new List<int>();
-                    List<int> valid = new List<int>();
-                    List<double> max = new List<double>();
-                    List<int> value = new List<int>();
-                    List<double> percent = new List<double>();
+                    List<int> indexes = new List<int>();
+                    List<int> measureIndexes = new List<int>();
+                    List<double> averages = new List<double>();
+                    List<int> gaps = new List<int>();
+                    List<double> stdDevs = new List<double>();
 
                     // Model and type are matched by substring. Cst is cleared per model family, so
                     // it holds only this run's constants. A Nautical type containing both light
@@ -472,18 +472,18 @@ namespace DalsaBex.ALMELIA
                             widgetCalibration.Cst.AddRange(Service.CalibrateCalculateRGB(SelectedDevices.IDList, refs, date_times));
 
                         if (widgetCalibration.Type().Contains("Ambient Light"))
-                            widgetCalibration.Cst.AddRange(Service.CalibrateCalculateALS(SelectedDevices.IDList, refs, date_times, ref ids, ref valid, ref max, ref value, ref percent));
+                            widgetCalibration.Cst.AddRange(Service.CalibrateCalculateALS(SelectedDevices.IDList, refs, date_times, ref indexes, ref measureIndexes, ref averages, ref gaps, ref stdDevs));
                     }
 
                     if (widgetCalibration.Model().Contains("WeePit") || widgetCalibration.Model().Contains("WeeBat") || widgetCalibration.Model().Contains("WeeDip"))
                     {
                         widgetCalibration.Cst.Clear();
                         if (widgetCalibration.Type().Contains("Temperature"))
-                            widgetCalibration.Cst.AddRange(Service.CalibrateCalculate(SelectedDevices.IDList, refs, date_times, "Temperature", "T", ref ids, ref valid, ref max, ref value, ref percent));
+                            widgetCalibration.Cst.AddRange(Service.CalibrateCalculate(SelectedDevices.IDList, refs, date_times, "Temperature", "T", ref indexes, ref measureIndexes, ref averages, ref gaps, ref stdDevs));
                     }
-                    // ids, valid, max, value and percent are filled only by the ALS and
+                    // The five result lists are filled only by the ALS and
                     // Temperature calculations. For other types setResults receives empty lists.
-                    widgetCalibration.setResults(ids, valid, max, value, percent);
+                    widgetCalibration.setResults(indexes, measureIndexes, averages, gaps, stdDevs);
                 }
 
                 updateBeforeAction();
