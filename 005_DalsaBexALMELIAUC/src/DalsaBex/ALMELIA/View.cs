@@ -82,8 +82,7 @@ namespace DalsaBex.ALMELIA
         {
             try
             {
-                bool res = Service.Broadcast();
-                updateAfterAction(res);
+                updateAfterAction(Service.Broadcast());
             }
             catch
             {
@@ -134,7 +133,7 @@ namespace DalsaBex.ALMELIA
                 Service.NewTag = false;
                 updateBeforeAction();
                 widgetStatus.clearResMark();
-                List<bool> res = Service.InitMission(SelectedDevices.IDList, widgetMission.Parameters);
+                Service.InitMission(SelectedDevices.IDList, widgetMission.Parameters);
                 updateAfterAction(true);
             }
             catch
@@ -196,7 +195,7 @@ namespace DalsaBex.ALMELIA
             {
                 updateBeforeAction();
                 widgetStatus.clearResMark();
-                List<bool> res = Service.StopMission(SelectedDevices.IDList);
+                Service.StopMission(SelectedDevices.IDList);
                 updateAfterAction(true);
             }
             catch
@@ -236,7 +235,7 @@ namespace DalsaBex.ALMELIA
             try
             {
                 widgetStatus.clearResMark();
-                List<bool> res = Service.Download(SelectedDevices.IDList);
+                Service.Download(SelectedDevices.IDList);
                 updateAfterAction(true);
             }
             catch
