@@ -378,10 +378,10 @@ namespace DalsaBex.ALMELIA.UC
             this.si7051_res = 0;
             // Passed through unchanged to MS5803_RES.
             this.ms5803_res = 8;
-            this.apds9250_res = 4;
-            this.apds9250_rate = 5;
+            this.apds9250_res = APDS9250_RESOLUTION_16BIT;
+            this.apds9250_rate = APDS9250_MEAS_RATE_1000MS;
             // Same value as APDS9250_LS_GAIN_1X.
-            this.apds9250_gain = 0;
+            this.apds9250_gain = APDS9250_LS_GAIN_1X;
 
             // Temperature is the only reading selected by default.
             this.temperature = true;
