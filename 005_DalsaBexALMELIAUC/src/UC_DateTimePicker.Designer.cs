@@ -18,7 +18,7 @@ namespace DalsaBex.ALMELIA.UC
             this.components = new System.ComponentModel.Container();
             this.tbTime = new System.Windows.Forms.DateTimePicker();
             this.tbDate = new System.Windows.Forms.DateTimePicker();
-            this.timerReresh = new System.Windows.Forms.Timer(this.components);
+            this.timerRefresh = new System.Windows.Forms.Timer(this.components);
             this.SuspendLayout();
             // 
             // tbTime
@@ -39,11 +39,11 @@ namespace DalsaBex.ALMELIA.UC
             this.tbDate.Size = new System.Drawing.Size(213, 20);
             this.tbDate.TabIndex = 10;
             // 
-            // timerReresh
+            // timerRefresh
             // 
-            this.timerReresh.Enabled = true;
-            this.timerReresh.Interval = 1000;
-            this.timerReresh.Tick += new System.EventHandler(this.timerReresh_Tick);
+            this.timerRefresh.Enabled = true;
+            this.timerRefresh.Interval = 1000;
+            this.timerRefresh.Tick += new System.EventHandler(this.timerRefresh_Tick);
             // 
             // UC_DateTimePicker
             // 
@@ -59,6 +59,6 @@ namespace DalsaBex.ALMELIA.UC
 
         private System.Windows.Forms.DateTimePicker tbTime;
         private System.Windows.Forms.DateTimePicker tbDate;
-        private System.Windows.Forms.Timer timerReresh;
+        private System.Windows.Forms.Timer timerRefresh;
     }
 }

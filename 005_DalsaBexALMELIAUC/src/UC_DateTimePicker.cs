@@ -16,7 +16,7 @@ namespace DalsaBex.ALMELIA.UC
         /// Runs every second. A past date moves up to today, and a start earlier than one minute
         /// from now moves up to now plus one minute.
         /// </summary>
-        private void timerReresh_Tick(object sender, EventArgs e)
+        private void timerRefresh_Tick(object sender, EventArgs e)
         {
             DateTime dtNow = System.DateTime.Now;
             DateTime dtDate = tbDate.Value.Date;
@@ -42,7 +42,7 @@ namespace DalsaBex.ALMELIA.UC
         /// <param name="e"></param>
         private void Time_Enter(object sender, EventArgs e)
         {
-            timerReresh.Stop();
+            timerRefresh.Stop();
         }
 
         /// <summary>
@@ -53,7 +53,7 @@ namespace DalsaBex.ALMELIA.UC
         /// <param name="e"></param>
         private void Time_Leave(object sender, EventArgs e)
         {
-            timerReresh.Start();
+            timerRefresh.Start();
         }
 
         /// <summary>
