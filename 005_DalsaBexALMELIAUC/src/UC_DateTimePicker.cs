@@ -64,9 +64,9 @@ namespace DalsaBex.ALMELIA.UC
         {
             get
             {
-                TimeSpan ImagerDate = new TimeSpan(tbDate.Value.Ticks - tbDate.Value.TimeOfDay.Ticks);
-                TimeSpan ImagerTime = new TimeSpan(tbTime.Value.TimeOfDay.Ticks);
-                return new DateTime(ImagerDate.Ticks + ImagerTime.Ticks); // dt1.Ticks + dt2.TimeOfDay.Ticks to get a datetime.
+                TimeSpan datePart = new TimeSpan(tbDate.Value.Ticks - tbDate.Value.TimeOfDay.Ticks);
+                TimeSpan timePart = new TimeSpan(tbTime.Value.TimeOfDay.Ticks);
+                return new DateTime(datePart.Ticks + timePart.Ticks); // dt1.Ticks + dt2.TimeOfDay.Ticks to get a datetime.
             }
         }
     }
