@@ -298,7 +298,7 @@ namespace DalsaBex.ALMELIA.UC
 
         private string Pittag()
         {
-            if (cbPitTagID.Checked == false)
+            if (!cbPitTagID.Checked)
                 return string.Empty;
 
             ulong PITTAG_ID = 0;
@@ -333,7 +333,7 @@ namespace DalsaBex.ALMELIA.UC
 
         private string Clear()
         {
-            if (cbClearMemory.Checked == false)
+            if (!cbClearMemory.Checked)
                 return string.Empty;
 
             return WeeTagTranslator.CLEAR.ToString() + "|";
@@ -341,7 +341,7 @@ namespace DalsaBex.ALMELIA.UC
 
         private string Calib()
         {
-            if (cbCalibration.Checked == false)
+            if (!cbCalibration.Checked)
                 return string.Empty;
 
             // Entries are joined with no separator, so each entry in Cst must carry its own

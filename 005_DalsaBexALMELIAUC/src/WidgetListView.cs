@@ -131,7 +131,7 @@ namespace DalsaBex.ALMELIA.UC
             try
             {
                 ListView.SelectedIndexCollection lsv_IndexCollection = listViewDevices.SelectedIndices;
-                if (tag_selected_sameModel() == false) return String.Empty;
+                if (!tag_selected_sameModel()) return String.Empty;
                 foreach (int i in lsv_IndexCollection)
                 {
                     if (listViewDevices.Items[i].Index < listDevices.Count && listViewDevices.Items[i].Index >= 0)
