@@ -354,7 +354,7 @@ namespace DalsaBex.ALMELIA.UC
             get { if (cst == null) cst = new List<string>(); return cst; }
             // A null value is stored as given. The getter then replaces it with an empty list, so
             // readers never see null.
-            set { if (cst == null) cst = new List<string>(); cst = value; }
+            set { cst = value; }
         }
 
         private List<string> cst = new List<string>();
