@@ -494,7 +494,7 @@ namespace DalsaBex.ALMELIA
             this.Name = "View";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Wapp";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.GUI_FormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.View_FormClosing);
             this.Shown += new System.EventHandler(this.View_Shown);
             this.MouseDown += new System.Windows.Forms.MouseEventHandler(this.View_MouseDown);
             ((System.ComponentModel.ISupportInitialize)(this.pbLogoDalsaBex)).EndInit();

@@ -687,7 +687,7 @@ namespace DalsaBex.ALMELIA
         /// while closing. instance_ is cleared so the static accessors build a fresh form next
         /// time.
         /// </summary>
-        private void GUI_FormClosing(object sender, FormClosingEventArgs e)
+        private void View_FormClosing(object sender, FormClosingEventArgs e)
         {
             this.Hide();
             timerBroadcastTags.Stop();
@@ -1132,7 +1132,7 @@ namespace DalsaBex.ALMELIA
 
         /// <summary>
         /// Shares instance_ with WeeRFIDGUI. While a form exists, either accessor returns it in
-        /// whichever mode it was first built with; only GUI_FormClosing clears instance_ so the
+        /// whichever mode it was first built with; only View_FormClosing clears instance_ so the
         /// next call builds a new one.
         /// </summary>
         public static View iButtonGUI
