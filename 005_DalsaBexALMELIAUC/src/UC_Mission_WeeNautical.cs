@@ -17,8 +17,7 @@ namespace DalsaBex.ALMELIA.UC
         #region APDS9250
 
         /// <summary>
-        /// Measurement-rate codes, in the order given. The constructor's default of 5 has the same
-        /// value as APDS9250_MEAS_RATE_1000MS.
+        /// Measurement-rate codes, in the order given.
         /// </summary>
         const int APDS9250_MEAS_RATE_25MS     = 0;
         const int APDS9250_MEAS_RATE_50MS     = 1;
@@ -38,8 +37,7 @@ namespace DalsaBex.ALMELIA.UC
         public const int APDS9250_LS_GAIN_18X = 4;
 
         /// <summary>
-        /// Resolution codes, in the order given. The constructor's default of 4 has the same value
-        /// as APDS9250_RESOLUTION_16BIT.
+        /// Resolution codes, in the order given.
         /// </summary>
         const int APDS9250_RESOLUTION_20BIT = 0;
         const int APDS9250_RESOLUTION_19BIT = 1;
@@ -380,7 +378,6 @@ namespace DalsaBex.ALMELIA.UC
             this.ms5803_res = 8;
             this.apds9250_res = APDS9250_RESOLUTION_16BIT;
             this.apds9250_rate = APDS9250_MEAS_RATE_1000MS;
-            // Same value as APDS9250_LS_GAIN_1X.
             this.apds9250_gain = APDS9250_LS_GAIN_1X;
 
             // Temperature is the only reading selected by default.
