@@ -160,7 +160,7 @@ namespace DalsaBex.DAL
                     // test for the optimal adapter type
                     DSPortAdapter test_adapter = (DSPortAdapter)adapter_enum.Current;
                     string thename = OneWireAccessProvider.getProperty("onewire.adapter.default");
-                    string tholder = OneWireAccessProvider.getProperty("onewire.port.default");
+                    string theport = OneWireAccessProvider.getProperty("onewire.port.default");
 
                     if (test_adapter.AdapterName.Equals(thename))
                     {
