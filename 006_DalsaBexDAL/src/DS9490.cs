@@ -401,7 +401,7 @@ namespace DalsaBex.DAL
 
                 // Only sets this flag. A false Rollover leaves the value read after clearMemory,
                 // whereas InitMission21 writes false explicitly.
-                if (mission.Rollover) therm21.setFlag(526, (byte)8, true, state);
+                if (mission.Rollover) therm21.setFlag(526, 8, true, state);
                 if (alarm)
                 {
                     therm21.setTemperatureAlarm(2, alarmConfig.Temperature_High, state);
@@ -456,7 +456,7 @@ namespace DalsaBex.DAL
                 OneWireContainer21 therm21 = (OneWireContainer21)owc;
                 therm21.clearMemory();
                 byte[] state = therm21.readDevice();
-                therm21.setFlag(526, (byte)8, rollover, state);
+                therm21.setFlag(526, 8, rollover, state);
                 if (alarm)
                 {
                     therm21.setTemperatureAlarm(2, alarmTemperatureHigh, state);
