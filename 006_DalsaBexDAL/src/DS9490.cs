@@ -447,7 +447,7 @@ namespace DalsaBex.DAL
         {
             try
             {
-                OneWireContainer owc = new OneWireContainer();
+                OneWireContainer owc = null;
                 if (!findOneWireContainer(iButton.Id, ref owc))
                     return false;
 
@@ -485,7 +485,7 @@ namespace DalsaBex.DAL
         /// </summary>
         public bool InitMission41(DalsaBex.DML.iButton iButton, Int64 epochConfig, Int32 startDelay, Int32 sampleRate, bool rollover, bool enableT, bool highResT, bool enableH, bool highResH, bool alarm, Double alarmHighT, Double alarmLowT, Double alarmHighH, Double alarmLowH)
         {
-            OneWireContainer owc = new OneWireContainer();
+            OneWireContainer owc = null;
             if (!findOneWireContainer(iButton.Id, ref owc))
                 return false;
 
@@ -532,7 +532,7 @@ namespace DalsaBex.DAL
         {
             try
             {
-                OneWireContainer owc = new OneWireContainer();
+                OneWireContainer owc = null;
                 if (!findOneWireContainer(iButton.Id, ref owc))
                     return false;
 
@@ -550,7 +550,7 @@ namespace DalsaBex.DAL
         {
             try
             {
-                OneWireContainer owc = new OneWireContainer();
+                OneWireContainer owc = null;
                 if (!findOneWireContainer(iButton.Id, ref owc))
                     return false;
 
