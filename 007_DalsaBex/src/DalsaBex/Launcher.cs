@@ -135,11 +135,10 @@ namespace DalsaBex {
         private void buttonWeeTagRFID_Click(object sender, EventArgs e) {
             if (this.buttonWeeTagRFID_enable) {
                 try {
-                    PitStop WeeTag = new PitStop();
                     // The writer window opens only if Connect returns true, on this thread: the
                     // window's background work reports to the first window thread, so it must
                     // keep running. The launcher is closed either way, once the window closes.
-                    if (WeeTag.Connect()) openGUI(new View(GUI_MODE.Writer_Mode));
+                    if (new PitStop().Connect()) openGUI(new View(GUI_MODE.Writer_Mode));
                 } catch { } finally {
                     //Close Launcher
                     buttonClose.PerformClick();
@@ -331,8 +330,7 @@ namespace DalsaBex {
         /// </summary>
         private void bwPitStop_DoWork(object sender, DoWorkEventArgs e) {
             // A fresh PitStop is created for every poll.
-            PitStop pitStop = new PitStop();
-            e.Result = pitStop.DongleFind();
+            e.Result = new PitStop().DongleFind();
         }
 
         /// <summary>
