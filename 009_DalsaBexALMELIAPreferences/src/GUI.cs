@@ -223,7 +223,7 @@ namespace DalsaBex.ALMELIA.Preferences
             // The folder dialog runs on a thread of its own, and the shell folder dialog needs an
             // STA thread. SetApartmentState below must come before Start, because a started
             // thread's apartment can no longer be changed.
-            System.Threading.Thread t = new System.Threading.Thread((System.Threading.ThreadStart)(() =>
+            System.Threading.Thread t = new System.Threading.Thread(() =>
             {
                 using (FolderBrowserDialog openFolder = new FolderBrowserDialog())
                 {
@@ -239,7 +239,7 @@ namespace DalsaBex.ALMELIA.Preferences
                             this.BeginInvoke((MethodInvoker)(() => { this.refreshGUI(); }));
                     }
                 }
-            }));
+            });
             t.SetApartmentState(System.Threading.ApartmentState.STA);
             t.Start();
             // Join keeps the UI thread blocked until the folder dialog closes, so this form
@@ -520,7 +520,7 @@ namespace DalsaBex.ALMELIA.Preferences
 
         private void pbProdPath_Click(object sender, EventArgs e)
         {
-            System.Threading.Thread t = new System.Threading.Thread((System.Threading.ThreadStart)(() =>
+            System.Threading.Thread t = new System.Threading.Thread(() =>
             {
                 using (FolderBrowserDialog openFolder = new FolderBrowserDialog())
                 {
@@ -536,7 +536,7 @@ namespace DalsaBex.ALMELIA.Preferences
                             this.BeginInvoke((MethodInvoker)(() => { this.refreshGUI(); }));
                     }
                 }
-            }));
+            });
             t.SetApartmentState(System.Threading.ApartmentState.STA);
             t.Start();
             // This uses the same blocking pattern as the default-folder picker. The UI thread
