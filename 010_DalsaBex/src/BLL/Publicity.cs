@@ -76,29 +76,29 @@ namespace DalsaBex.BLL
             JSONFILE<TargetedAdvertising>.load("Publicity", ref ads,".json");
 
             foreach(var pub in ads.General)
-                downloadImageAsync(pub);
+                downloadImage(pub);
 
             foreach (var pub in ads.News)
-                downloadImageAsync(pub);
+                downloadImage(pub);
 
             foreach (var pub in ads.Conference)
-                downloadImageAsync(pub);
+                downloadImage(pub);
 
             // iButton also gets the WeeTag list, WeeTagRFID gets only WeeTag, and sensorRod gets
             // only the three shared lists.
             if (target == TargetAdvertising.iButton) 
             {
                 foreach (var pub in ads.iButton)
-                    downloadImageAsync(pub);
+                    downloadImage(pub);
 
                 foreach (var pub in ads.WeeTag)
-                    downloadImageAsync(pub);
+                    downloadImage(pub);
             }
 
             if (target == TargetAdvertising.WeeTagRFID)
             {
                 foreach (var pub in ads.WeeTag)
-                    downloadImageAsync(pub);
+                    downloadImage(pub);
             }
         }
 
@@ -107,7 +107,7 @@ namespace DalsaBex.BLL
         /// one after another and Online returns only once each has finished or failed. A malformed
         /// address throws in the Uri constructor and only that entry is skipped.
         /// </summary>
-        private void downloadImageAsync(string imageURL)
+        private void downloadImage(string imageURL)
         {
             try
             {
