@@ -192,8 +192,7 @@ namespace DalsaBex.BLL
             {
                 Random r = new Random();
                 // The upper bound is exclusive, so with eight banners the index runs from 0 to 7.
-                Int32 RandomNumber = r.Next(0, fondEcran.Count());
-                imgTemp = fondEcran[RandomNumber];
+                imgTemp = fondEcran[r.Next(0, fondEcran.Count())];
             }
 
             return imgTemp;
